@@ -10,18 +10,12 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Security.Cryptography.X509Certificates;
 using System.Text.Json;
-using DGMS;
-using DGMS.Anillary;
-using DGMS.Export;
-using DGMS.Security;
 using System.Net.Http;
 using System.Security.Cryptography;
 using SolbeRio;
 using System.Net.Http.Headers;
-using WebEye.Controls.WinForms.StreamPlayerControl;
 using LibVLCSharp.Shared;
 using LibVLCSharp.WinForms;
-using DGMS.Diagnostics;
 
 namespace SolbeRio
 {

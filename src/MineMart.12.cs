@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using LibVLCSharp.WinForms;
 using LibVLCSharp.Shared;
-using Vlc.DotNet.Forms;
 using System.IO.Ports;
 using System.Net.NetworkInformation;
 using SolbeRio;
@@ -17,7 +16,6 @@ using System.Security.Cryptography;
 using Nancy.Security;
 using System.Net.Http;
 using Newtonsoft.Json;
-using WebEye.Controls.WinForms.StreamPlayerControl;
 
 namespace SolbeRio
 {

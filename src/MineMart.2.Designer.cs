@@ -3,12 +3,6 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using SolbeRio.Enitity;
-using SolbeRio.Class;
-using SolbeRio.Connection;
-using SolbeRio.Forms.Forms;
-using SolbeRio.Forms.Stock_Statement;
-using SolbeRio.Forms.Transportation;
 using SolbeRio.Properties;
 
 namespace SolbeRio

@@ -28,7 +28,6 @@ using System.Text.Json.Nodes;
 using LibVLCSharp.WinForms;
 using LibVLCSharp.Shared;
 using System.Runtime.Caching;
-using WebEye.Controls.WinForms.StreamPlayerControl;
 using System.Security.Principal;
 using Org.BouncyCastle.Crypto;
 using Org.BouncyCastle.Security;

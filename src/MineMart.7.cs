@@ -1,11 +1,5 @@
 using SolbeRio.DGMS;
-using SolbeRio.DTO;
-using SolbeRio.Models;
-using SolbeRio.Service;
-using SolbeRio.Utility;
 using Newtonsoft.Json;
-using Vlc.DotNet.Core.Interops.Signatures;
-using WebEye.Controls.WinForms.StreamPlayerControl;
 using static System.Windows.Forms.LinkLabel;
 
 namespace SolbeRio

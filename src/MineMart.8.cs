@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Vlc.DotNet.Forms;
-using WebEye.Controls.WinForms.StreamPlayerControl;
 
 namespace SolbeRio;
 

@@ -35,6 +35,146 @@ namespace SolbeRio
 {   
     public partial class MineMart : Form
     {
+        #region Form state
+        private DataTable dtucrawanna;
+        private DataTable dtvehicle;
+        private Dictionary<string, string> datacollection;
+        private string weighimage;
+        private string rtsp1;
+        private string rtsp2;
+        private string frontCameraImage;
+        private string rearCameraImage;
+        private JObject cameraConfig;
+        #endregion
+
+        #region Constructor
+        public MineMart()
+        {
+            InitializeComponent();
+        }
+        #endregion
+
+        #region Load and Close
+        /// <summary>
+        /// Fills the header, the grids' colours, the pick lists, the Setting tab and the days left.
+        /// </summary>
+        private void MineMart_Load(object sender, EventArgs e)
+        {
+            JObject jsonResClientData = FunctionHelper.JsonResClientData();
+            lblloginusername.Text = SolbeRio.Properties.Settings.Default.FirstName;
+            lblssoid.Text = SolbeRio.Properties.Settings.Default.UserSSOID;
+            lbldate.Text = DateTime.Today.ToString("dd-MM-yyyy");
+            lbltimer.Text = DateTime.Now.ToString("HH:mm:ss");
+            lblversion.Text = "Version " + Assembly.GetExecutingAssembly().GetName().Version.ToString();
+            toolStripStatusLabel1.Text = string.Empty;
+            foreach (DataGridView dtgrdview in new DataGridView[] { datadashboardorder, datagridweighslip, datagridviewinvoice, datagridtaxsummary, dtgridconfirmrawanna, dtgridTpass, dtgrdweightslip, dtgrdinvoice })
+            {
+                FunctionHelper.bindgridcolor(dtgrdview);
+            }
+            cmbmineraluserfor.DataSource = FunctionHelper.bindmineraluserfor();
+            cmbmineraluserfor.DisplayMember = "name";
+            cmbmineraluserfor.ValueMember = "Id";
+            txtcompanyname.Text = Convert.ToString(jsonResClientData["CompanyName"]);
+            txtaddress.Text = Convert.ToString(jsonResClientData["Address"]);
+            txtemailaddress.Text = Convert.ToString(jsonResClientData["EmailId"]);
+            txtmobile.Text = Convert.ToString(jsonResClientData["MobileNo"]);
+            txtbridgenumber.Text = Convert.ToString(jsonResClientData["WeighBridgeNo"]);
+            lblremaindays.Text = Convert.ToString(FunctionHelper.JsonResExpiryData()["Days"]);
+        }
+
+        private void MineMart_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            Application.Exit();
+        }
+        #endregion
+
+        #region Logout and Help
+        /// <summary>
+        /// The Logout tab asks first; Yes logs out and hides this form, No goes back to the Dashboard.
+        /// </summary>
+        private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (tabControl1.SelectedTab == tabPage11)
+            {
+                if (MessageBox.Show("Do you want to Logout?", "Logout", MessageBoxButtons.YesNo) == DialogResult.Yes)
+                {
+                    Finallogout();
+                }
+                else
+                {
+                    tabControl1.SelectedTab = tabPage12;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Logs the user out and hides this form; the login form opens again.
+        /// </summary>
+        private void Finallogout()
+        {
+            JObject jsonResLoginData = FunctionHelper.JsonResLoginData();
+            // A blank profile id is passed as 0. The credential id has no such
+            // fallback and must parse as a number.
+            FunctionHelper.Finallogoutexpiry(Convert.ToInt64(jsonResLoginData["UserPofileId"].ToString().Trim() == "" ? "0" : jsonResLoginData["UserPofileId"].ToString().Trim()), Convert.ToInt64(jsonResLoginData["UserCredtentialId"].ToString().Trim()));
+            this.Hide();
+        }
+
+        private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            linkLabel1.LinkVisited = true;
+            try
+            {
+                System.Diagnostics.Process.Start(linkLabel1.Text);
+            }
+            catch (Exception ex)
+            {
+                ErrorLog.Commanexceptionmsg(ex);
+            }
+        }
+
+        private void tabControl1_TabIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void panel1_Paint(object sender, PaintEventArgs e)
+        {
+        }
+        #endregion
+
+        #region Entry rules
+        /// <summary>
+        /// Digits and one decimal point.
+        /// </summary>
+        private static void AllowDecimal(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = !char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && !(e.KeyChar == '.' && !((Control)sender).Text.Contains("."));
+        }
+
+        /// <summary>
+        /// Digits only.
+        /// </summary>
+        private static void AllowDigits(KeyPressEventArgs e)
+        {
+            e.Handled = !char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar);
+        }
+
+        /// <summary>
+        /// Letters and digits, and a space where allowspace is set.
+        /// </summary>
+        private static void AllowLetterOrDigit(KeyPressEventArgs e, bool allowspace)
+        {
+            e.Handled = !char.IsControl(e.KeyChar) && !char.IsLetterOrDigit(e.KeyChar) && !(allowspace && e.KeyChar == ' ');
+        }
+
+        /// <summary>
+        /// No typing: the value is picked from the list.
+        /// </summary>
+        private static void BlockTyping(KeyPressEventArgs e)
+        {
+            e.Handled = !char.IsControl(e.KeyChar);
+        }
+        #endregion
+
         #region  Dispose Method
         /// <summary>
         /// Clean up any resources being used.
@@ -322,11 +462,7 @@ namespace SolbeRio
                     }
                     else
                     {
-                        JObject jsonResLoginData = FunctionHelper.JsonResLoginData();
-                        // A blank profile id is passed as 0. The credential id has no such
-                        // fallback and must parse as a number.
-                        FunctionHelper.Finallogoutexpiry(Convert.ToInt64(jsonResLoginData["UserPofileId"].ToString().Trim() == "" ? "0" : jsonResLoginData["UserPofileId"].ToString().Trim()), Convert.ToInt64(jsonResLoginData["UserCredtentialId"].ToString().Trim()));
-                        this.Hide();
+                        Finallogout();
                     }
                 }
             }
