@@ -51,6 +51,13 @@ namespace SolbeRio
         }
 
         /// <summary>
+        /// Fills the tiles and the recent-order grid from the stored passes, slips and invoices.
+        /// </summary>
+        private void Binddashboard()
+        {
+        }
+
+        /// <summary>
         /// Puts the dashboard's pass fields back to their designer values.
         /// </summary>
         private void FinalClearAllData()

@@ -6,6 +6,13 @@ namespace SolbeRio
     public partial class MineMart : Form
     {
         #region Invoice (J11)
+        /// <summary>
+        /// Fills the Invoice tab's pick lists at load.
+        /// </summary>
+        private void Bindinvoice()
+        {
+        }
+
         private void cmborderno_SelectedIndexChanged(object sender, EventArgs e)
         {
         }

@@ -6,6 +6,13 @@ namespace SolbeRio
     public partial class MineMart : Form
     {
         #region Rawanna (J5, J6)
+        /// <summary>
+        /// Fills the Rawanna tabs' pick lists at load.
+        /// </summary>
+        private void Bindrawanna()
+        {
+        }
+
         private void cmbmlno_Validated(object sender, EventArgs e)
         {
         }

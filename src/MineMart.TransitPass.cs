@@ -6,6 +6,13 @@ namespace SolbeRio
     public partial class MineMart : Form
     {
         #region Transit Pass (J7, J8)
+        /// <summary>
+        /// Fills the Transit Pass tabs' pick lists at load.
+        /// </summary>
+        private void Bindtransitpass()
+        {
+        }
+
         private void CTcmbdealername_Validated(object sender, EventArgs e)
         {
         }

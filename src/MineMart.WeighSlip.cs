@@ -6,6 +6,13 @@ namespace SolbeRio
     public partial class MineMart : Form
     {
         #region Weigh Slip (J9)
+        /// <summary>
+        /// Fills the Weigh Slip tab's date, products and slips at load.
+        /// </summary>
+        private void Bindweighslip()
+        {
+        }
+
         private void txtVehicleNows_Validated(object sender, EventArgs e)
         {
         }

@@ -80,10 +80,17 @@ namespace SolbeRio
             txtmobile.Text = Convert.ToString(jsonResClientData["MobileNo"]);
             txtbridgenumber.Text = Convert.ToString(jsonResClientData["WeighBridgeNo"]);
             lblremaindays.Text = Convert.ToString(FunctionHelper.JsonResExpiryData()["Days"]);
+            Bindrawanna();
+            Bindtransitpass();
+            Bindweighslip();
+            Bindinvoice();
+            Binddashboard();
+            Startcamera();
         }
 
         private void MineMart_FormClosed(object sender, FormClosedEventArgs e)
         {
+            Stopcamera();
             Application.Exit();
         }
         #endregion

@@ -11,5 +11,26 @@ namespace SolbeRio.DGMS
         public const string Vechicledtl = "/Api/Zenrodor/getvehicledetails/";
         public const string Rawannadetailtest = "/Api/Zenrodor/getrawannadetails/";
         #endregion
+
+        #region Dashboard (J4)
+        #endregion
+
+        #region Rawanna (J5, J6)
+        #endregion
+
+        #region Transit Pass (J7, J8)
+        #endregion
+
+        #region Weigh Slip (J9)
+        #endregion
+
+        #region Setting (J10)
+        #endregion
+
+        #region Invoice (J11)
+        #endregion
+
+        #region Report (J12)
+        #endregion
     }
 }
