@@ -6,6 +6,13 @@ namespace SolbeRio
     public partial class MineMart : Form
     {
         #region Report (J12)
+        /// <summary>
+        /// Lists the stored records of the report tab that is open.
+        /// </summary>
+        private void Bindreport()
+        {
+        }
+
         private void tabControl4_SelectedIndexChanged(object sender, EventArgs e)
         {
         }

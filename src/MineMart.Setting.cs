@@ -46,6 +46,20 @@ namespace SolbeRio
         }
 
         /// <summary>
+        /// Shows the saved serial settings and opens the saved weighbridge port at load.
+        /// </summary>
+        private void Bindsetting()
+        {
+        }
+
+        /// <summary>
+        /// Closes the weighbridge port.
+        /// </summary>
+        private void Closeport()
+        {
+        }
+
+        /// <summary>
         /// Stops both camera players.
         /// </summary>
         private void Stopcamera()

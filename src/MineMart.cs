@@ -84,6 +84,7 @@ namespace SolbeRio
             Bindtransitpass();
             Bindweighslip();
             Bindinvoice();
+            Bindsetting();
             Binddashboard();
             Startcamera();
         }
@@ -91,6 +92,7 @@ namespace SolbeRio
         private void MineMart_FormClosed(object sender, FormClosedEventArgs e)
         {
             Stopcamera();
+            Closeport();
             Application.Exit();
         }
         #endregion
@@ -111,6 +113,10 @@ namespace SolbeRio
                 {
                     tabControl1.SelectedTab = tabPage12;
                 }
+            }
+            else if (tabControl1.SelectedTab == tabPage13)
+            {
+                Bindreport();
             }
         }
 
