@@ -154,6 +154,21 @@ namespace SolbeRio
         }
         #endregion
 
+        #region Status
+        /// <summary>
+        /// Shows the message in the status bar and clears it after three seconds.
+        /// </summary>
+        private async void Showstatus(string message)
+        {
+            toolStripStatusLabel1.Text = message;
+            await Task.Delay(3000);
+            if (toolStripStatusLabel1.Text == message)
+            {
+                toolStripStatusLabel1.Text = string.Empty;
+            }
+        }
+        #endregion
+
         #region Entry rules
         /// <summary>
         /// Digits and one decimal point.

@@ -6,7 +6,7 @@ cd "$(dirname "$0")/.."
 dotnet build src/MineMart.csproj
 dotnet build tests/MineMart.Tests
 dotnet build stubs/Server
-dotnet run --no-build --project stubs/Server -- --urls http://127.0.0.1:5080 &
+dotnet run --no-build --project stubs/Server -- --urls http://127.0.0.1:5080 --Logging:LogLevel:Default=Warning &
 server=$!
 trap 'kill $server' EXIT
 for i in $(seq 60); do (exec 3<>/dev/tcp/127.0.0.1/5080) 2>/dev/null && break; sleep 1; done

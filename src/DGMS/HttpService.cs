@@ -13,6 +13,10 @@ namespace SolbeRio.DGMS
         #endregion
 
         #region Dashboard (J4)
+        public const string Saveunrawanna = "/Api/Zenrodor/saveunrawanna/";
+        public const string Dashboarddetails = "/Api/Zenrodor/getdashboarddetails/";
+        public const string Dashboardorder = "/Api/Zenrodor/getdashboardorder/";
+        public const string Dmgconfirmunrawanna = "/Api/DMG/ConfirmUnRawanna/";
         #endregion
 
         #region Rawanna (J5, J6)
