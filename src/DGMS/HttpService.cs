@@ -31,6 +31,7 @@ namespace SolbeRio.DGMS
         #endregion
 
         #region Report (J12)
+        public const string Reportdetails = "/Api/Zenrodor/getreportdetails/";
         #endregion
     }
 }
