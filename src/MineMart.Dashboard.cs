@@ -73,10 +73,12 @@ namespace SolbeRio
         }
 
         /// <summary>
-        /// Sends the pass to the DMG and, once confirmed, saves it to the web service.
+        /// Sends the pass to the DMG and, once confirmed, saves it to the web service. sent, when given,
+        /// is told at the end whether the pass was generated.
         /// </summary>
-        private async void senddmgunRawannadetails(Dictionary<string, string> datacollection, Dictionary<string, string> dataunrawanna)
+        private async void senddmgunRawannadetails(Dictionary<string, string> datacollection, Dictionary<string, string> dataunrawanna, Action<bool> sent = null)
         {
+            bool generated = false;
             try
             {
                 string response = await WebApi.Postdmgapi(HttpService.Dmgconfirmunrawanna, datacollection);
@@ -90,6 +92,7 @@ namespace SolbeRio
                     FinalClearAllData();
                     Binddashboard();
                     Showstatus("E-Rawanna/Transit Pass " + rawannano + " Generated Successfully.");
+                    generated = true;
                 }
                 else
                 {
@@ -107,6 +110,7 @@ namespace SolbeRio
             {
                 btndashgenerate.Text = "Generate";
                 btndashgenerate.Enabled = true;
+                sent?.Invoke(generated);
             }
         }
 

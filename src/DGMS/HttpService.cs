@@ -20,6 +20,11 @@ namespace SolbeRio.DGMS
         #endregion
 
         #region Rawanna (J5, J6)
+        public const string Leasedetails = "/Api/Zenrodor/getleasedetails/";
+        public const string Leasemineral = "/Api/Zenrodor/getleasemineral/";
+        public const string Consigneedetails = "/Api/Zenrodor/getconsigneedetails/";
+        public const string Consigneeaddress = "/Api/Zenrodor/getconsigneeaddress/";
+        public const string Dmgconfirmrawanna = "/Api/DMG/ConfirmRawanna/";
         #endregion
 
         #region Transit Pass (J7, J8)
