@@ -22,6 +22,9 @@ namespace SolbeRio.DGMS
         #endregion
 
         #region Weigh Slip (J9)
+        public const string Productlist = "/Api/Zenrodor/getproductlist/";
+        public const string Saveweighslip = "/Api/Zenrodor/saveweighslip/";
+        public const string Weighsliplist = "/Api/Zenrodor/getweighsliplist/";
         #endregion
 
         #region Setting (J10)
