@@ -154,7 +154,7 @@ namespace SolbeRio
                     lblerrormsg.Text = "Please Enter Vehicle Number.";
                     return;
                 }
-                if (Convert.ToString(cmbmineralws.SelectedValue) == "0" || cmbmineralws.SelectedIndex < 0)
+                if (cmbmineralws.Text.Trim() == "" || cmbmineralws.Text == "Select")
                 {
                     lblerrormsg.Text = "Please Select Product.";
                     return;
@@ -170,7 +170,7 @@ namespace SolbeRio
                 Dictionary<string, string> dataweighslip = new Dictionary<string, string>();
                 dataweighslip.Add("Slipdate", txtwsdate.Value.ToString("dd-MM-yyyy") + DateTime.Now.ToString(" HH:mm:ss"));
                 dataweighslip.Add("VehicleNo", txtVehicleNows.Text.Trim());
-                dataweighslip.Add("Product", cmbmineralws.Text);
+                dataweighslip.Add("Product", cmbmineralws.Text.Trim());
                 dataweighslip.Add("DriverName", txtdrivernamws.Text.Trim());
                 dataweighslip.Add("DriverMobileNo", txtdrivemobilenows.Text.Trim());
                 dataweighslip.Add("Transporter", txttranspoter.Text.Trim());

@@ -15,6 +15,18 @@ namespace SolbeRio.Tests
     {
         public void Dispose() => Ui.CloseAll();
 
+        /// <summary>
+        /// Logs in and opens the Weigh Slip tab. Without a printer Mono's preview says so in a
+        /// message box: it is answered, and the page rendering then fails the test.
+        /// </summary>
+        private static MineMart Open()
+        {
+            MineMart main = Ui.Login();
+            Ui.Get<TabControl>(main, "tabControl1").SelectedTab = Ui.Get<TabPage>(main, "tabPage4");
+            Ui.Answer("OK");
+            return main;
+        }
+
         private static JArray Slips() => (JArray)Ui.Post("/Test/rows/", new { Table = "weighslips" });
 
         /// <summary>
@@ -48,7 +60,7 @@ namespace SolbeRio.Tests
         [Fact]
         public void Slip_is_saved_with_its_ticket_number_and_listed()
         {
-            MineMart main = Ui.Login();
+            MineMart main = Open();
             int before = Slips().Count;
             Fill(main, "RJ06GA4521", "25.750", "9.250");
             Assert.Equal("25.750", Ui.Get<TextBox>(main, "txtwghtgross").Text);
@@ -75,7 +87,7 @@ namespace SolbeRio.Tests
         [Fact]
         public void Vehicle_fills_its_capacity_and_known_tare()
         {
-            MineMart main = Ui.Login();
+            MineMart main = Open();
             Ui.Get<RichTextBox>(main, "richTextBox1").Text = "12";
             Ui.Get<TextBox>(main, "txtVehicleNows").Text = "RJ14KC1001";
             Ui.Raise(main, "txtVehicleNows", "Validated");
@@ -94,7 +106,7 @@ namespace SolbeRio.Tests
         [Fact]
         public void Vehicle_product_and_gross_are_required()
         {
-            MineMart main = Ui.Login();
+            MineMart main = Open();
             int before = Slips().Count;
             Label message = Ui.Get<Label>(main, "lblerrormsg");
             ComboBox product = Ui.Get<ComboBox>(main, "cmbmineralws");
@@ -117,7 +129,7 @@ namespace SolbeRio.Tests
         [Fact]
         public void Without_Save_Record_nothing_is_stored_and_the_tab_is_printed()
         {
-            MineMart main = Ui.Login();
+            MineMart main = Open();
             int before = Slips().Count;
             Fill(main, "RJ06GA4521", "31.200", "9.500");
             Ui.Get<CheckBox>(main, "chkissaved").Checked = false;
@@ -134,7 +146,7 @@ namespace SolbeRio.Tests
         [Fact]
         public void Print_pages_carry_the_slip_and_a_listed_slip_prints_again()
         {
-            MineMart main = Ui.Login();
+            MineMart main = Open();
             Fill(main, "RJ01GB7788", "28.400", "10.200");
             Generate(main);
             string ticket = Ui.Get<TextBox>(main, "txtticketnumber").Text;
