@@ -6,6 +6,7 @@ cd "$(dirname "$0")/.."
 dotnet build src/MineMart.csproj
 dotnet build tests/MineMart.Tests
 dotnet build stubs/Server
+export CUPS_SERVER=$(sh stubs/Printer/start.sh)
 dotnet run --no-build --project stubs/Server -- --urls http://127.0.0.1:5080 --Logging:LogLevel:Default=Warning &
 server=$!
 trap 'kill $server' EXIT
