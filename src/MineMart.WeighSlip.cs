@@ -197,7 +197,7 @@ namespace SolbeRio
                 btnSaveWeightSlip.Enabled = true;
                 if (dtweighslip == null || dtweighslip.Rows.Count == 0 || (chkissaved.Checked && dtweighslip.Rows[0]["Records"].ToString() != "200"))
                 {
-                    toolStripStatusLabel1.Text = "An Error, Data Could Not Be Saved, Please Try Again.";
+                    Showstatus("An Error, Data Could Not Be Saved, Please Try Again.");
                 }
                 else
                 {
@@ -209,13 +209,13 @@ namespace SolbeRio
                     if (chkissaved.Checked)
                     {
                         txtticketnumber.Text = dtweighslip.Rows[0]["TicketNo"].ToString();
-                        toolStripStatusLabel1.Text = "Weigh Slip Saved Successfully. Ticket Number : " + txtticketnumber.Text;
+                        Showstatus("Weigh Slip Saved Successfully. Ticket Number : " + txtticketnumber.Text);
                         Bindweighsliplist();
                         Binddashboard();
                     }
                     else
                     {
-                        toolStripStatusLabel1.Text = "Weigh Slip Generated Successfully.";
+                        Showstatus("Weigh Slip Generated Successfully.");
                     }
                 }
             }
@@ -224,18 +224,8 @@ namespace SolbeRio
                 btnSaveWeightSlip.Text = "Generate";
                 btnSaveWeightSlip.Enabled = true;
                 ErrorLog.Saveerrorlogexception(ex, "Error Log", SolbeRio.Properties.Settings.Default.UserSSOID, WebAPIModelResponse.ManageErrorLog);
-                toolStripStatusLabel1.Text = "An Error Occurred While Processing This Request, Please Try Again.";
+                Showstatus("An Error Occurred While Processing This Request, Please Try Again.");
             }
-            await Task.Run(() =>
-            {
-                Thread.Sleep(3000);
-                if (!IsHandleCreated)
-                    CreateControl();
-                Invoke((MethodInvoker)(() =>
-                {
-                    toolStripStatusLabel1.Text = string.Empty;
-                }));
-            });
         }
 
         /// <summary>
