@@ -129,6 +129,8 @@ namespace SolbeRio
             // A blank profile id is passed as 0. The credential id has no such
             // fallback and must parse as a number.
             FunctionHelper.Finallogoutexpiry(Convert.ToInt64(jsonResLoginData["UserPofileId"].ToString().Trim() == "" ? "0" : jsonResLoginData["UserPofileId"].ToString().Trim()), Convert.ToInt64(jsonResLoginData["UserCredtentialId"].ToString().Trim()));
+            Stopcamera();
+            Closeport();
             this.Hide();
         }
 
@@ -197,6 +199,8 @@ namespace SolbeRio
         {
             if (disposing && (components != null))
             {
+                Stopcamera();
+                Closeport();
                 components.Dispose();
             }
             base.Dispose(disposing);

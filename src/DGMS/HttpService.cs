@@ -25,6 +25,7 @@ namespace SolbeRio.DGMS
         #endregion
 
         #region Setting (J10)
+        public const string Weighbridgesetting = "/Api/Zenrodor/saveweighbridgesetting/";
         #endregion
 
         #region Invoice (J11)
