@@ -78,7 +78,7 @@ namespace SolbeRio
                 }
                 catch (Exception ex)
                 {
-                    Showsettingstatus("Port " + cmbportname.Text + " Could Not Be Opened: " + ex.Message);
+                    Showstatus("Port " + cmbportname.Text + " Could Not Be Opened: " + ex.Message);
                 }
             }
         }
@@ -160,19 +160,6 @@ namespace SolbeRio
         }
 
         /// <summary>
-        /// Shows the message in the status bar and clears it after three seconds.
-        /// </summary>
-        private async void Showsettingstatus(string message)
-        {
-            toolStripStatusLabel1.Text = message;
-            await Task.Delay(3000);
-            if (toolStripStatusLabel1.Text == message)
-            {
-                toolStripStatusLabel1.Text = string.Empty;
-            }
-        }
-
-        /// <summary>
         /// True for an absolute URI; else the message.
         /// </summary>
         private bool Validcameraurl(TextBox textBox)
@@ -181,7 +168,7 @@ namespace SolbeRio
             {
                 return true;
             }
-            Showsettingstatus("Please Enter Valid Camera URL.");
+            Showstatus("Please Enter Valid Camera URL.");
             return false;
         }
 
@@ -229,12 +216,12 @@ namespace SolbeRio
                 Playcamera(videoView1, txtfronturl.Text.Trim());
                 Playcamera(videoView2, txtrearcameraurl.Text.Trim());
                 bool saved = await Saveweighbridgesetting(new Dictionary<string, string> { { "CameraFrontUrl", txtfronturl.Text.Trim() }, { "CameraRearUrl", txtrearcameraurl.Text.Trim() } });
-                Showsettingstatus(saved ? "Camera Setting Saved Successfully." : "An Error, Data Could Not Be Saved, Please Try Again.");
+                Showstatus(saved ? "Camera Setting Saved Successfully." : "An Error, Data Could Not Be Saved, Please Try Again.");
             }
             catch (Exception ex)
             {
                 ErrorLog.Commanexceptionmsg(ex);
-                Showsettingstatus("An Error Occurred While Processing This Request, Please Try Again.");
+                Showstatus("An Error Occurred While Processing This Request, Please Try Again.");
             }
         }
 
@@ -250,18 +237,18 @@ namespace SolbeRio
             }
             catch (Exception ex)
             {
-                Showsettingstatus("Port " + cmbportname.Text.Trim() + " Could Not Be Opened: " + ex.Message);
+                Showstatus("Port " + cmbportname.Text.Trim() + " Could Not Be Opened: " + ex.Message);
                 return;
             }
             try
             {
                 bool saved = await Saveweighbridgesetting(new Dictionary<string, string> { { "PortName", cmbportname.Text.Trim() }, { "BaudRate", combbaudrate.Text }, { "Parity", cmbparity.Text }, { "DataBits", cmbdatabits.Text }, { "StopBits", cmbstopbits.Text }, { "IsReversed", cmbisreversed.Text } });
-                Showsettingstatus(saved ? "Weighbridge Setting Saved Successfully." : "An Error, Data Could Not Be Saved, Please Try Again.");
+                Showstatus(saved ? "Weighbridge Setting Saved Successfully." : "An Error, Data Could Not Be Saved, Please Try Again.");
             }
             catch (Exception ex)
             {
                 ErrorLog.Commanexceptionmsg(ex);
-                Showsettingstatus("An Error Occurred While Processing This Request, Please Try Again.");
+                Showstatus("An Error Occurred While Processing This Request, Please Try Again.");
             }
         }
 

@@ -36,15 +36,6 @@ namespace LibVLCSharp.WinForms
                 Attach();
         }
 
-        /// <summary>
-        /// The window the player draws in is gone, so the player stops.
-        /// </summary>
-        protected override void OnHandleDestroyed(EventArgs e)
-        {
-            _mediaPlayer?.Stop();
-            base.OnHandleDestroyed(e);
-        }
-
         private void Attach()
         {
             if (Environment.OSVersion.Platform == PlatformID.Unix)
