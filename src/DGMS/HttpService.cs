@@ -23,6 +23,11 @@ namespace SolbeRio.DGMS
         #endregion
 
         #region Transit Pass (J7, J8)
+        public const string Dealerdtl = "/Api/Zenrodor/getdealerdetails/";
+        public const string Dealerlocation = "/Api/Zenrodor/getdealerlocation/";
+        public const string Dealerstock = "/Api/Zenrodor/getdealerstock/";
+        public const string Tpconsignee = "/Api/Zenrodor/gettpconsignee/";
+        public const string Dmgtransitpass = "/Api/DMG/GenerateTransitPass/";
         #endregion
 
         #region Weigh Slip (J9)
