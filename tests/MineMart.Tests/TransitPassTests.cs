@@ -63,7 +63,7 @@ namespace SolbeRio.Tests
                 Assert.Equal("45.000", Text(main, "CTtxtmineralstockbalace"));
                 Pick(main, "CTcmbmineral", "Marble");
                 Assert.Equal(stock.ToString("0.000"), Text(main, "CTtxtmineralstockbalace"));
-                Assert.Equal("08AABCG5678K1Z2", Text(main, "CTtxtconsigneegst"));
+                Assert.Equal("08AADFG3344H1Z1", Text(main, "CTtxtconsigneegst"));
                 Pick(main, "CTcmbconsigneeaddress", "Sector 4, Udaipur, Rajasthan");
                 Assert.Equal("262", Text(main, "CTtxtapproxdistance"));
                 Assert.Equal("40.000", Text(main, "rtxtctranistpass"));
