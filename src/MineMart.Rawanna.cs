@@ -258,7 +258,7 @@ namespace SolbeRio
                     { "TotalWeight", txtnetweight.Text },
                     { "Comment", txtremark.Text.Trim() }
                 });
-                if (!await Checkvehiclecapacity("1", txtVehicle.Text.Trim(), txtgrossweight.Text.Trim(), rtxtCrawanna, picoverload, lblerromsgoverloadcrawanna))
+                if (!await Checkvehiclecapacity("1", txtVehicle.Text.Trim(), txtgrossweight.Text.Trim(), rtxtCrawanna, picoverload, lblerromsgoverloadcrawanna, "Rawanna"))
                 {
                     return;
                 }
@@ -413,7 +413,7 @@ namespace SolbeRio
                     { "TotalWeight", txtunnetweight.Text },
                     { "Comment", txtstatus.Text }
                 });
-                if (await Checkvehiclecapacity("3", txtvechilenumber.Text, txtunconfirmgross.Text.Trim(), rtxtunrawanna, picunrawanna, lbluncomfirmrawannamsg))
+                if (await Checkvehiclecapacity("3", txtvechilenumber.Text, txtunconfirmgross.Text.Trim(), rtxtunrawanna, picunrawanna, lbluncomfirmrawannamsg, "Rawanna"))
                 {
                     senddmgunRawannadetails(datacollection, dataunrawanna, generated =>
                     {
@@ -479,7 +479,7 @@ namespace SolbeRio
         }
         #endregion
 
-        #region Pass generation shared by the Rawanna tabs
+        #region Pass generation shared by the Rawanna and Transit Pass tabs
         /// <summary>
         /// The subscription check of btndashgenerate_Click: true while it runs; otherwise the server's
         /// message (then the login form), or the expiry question (Yes: the plans, No: logout).
@@ -575,7 +575,7 @@ namespace SolbeRio
         /// and NotExist warn for three seconds first, NotAllow shows the overload picture and the
         /// message and sends nothing. True when the pass may be sent.
         /// </summary>
-        private async Task<bool> Checkvehiclecapacity(string typepage, string vehicleno, string grossweight, RichTextBox capacity, PictureBox overload, Label errormsg)
+        private async Task<bool> Checkvehiclecapacity(string typepage, string vehicleno, string grossweight, RichTextBox capacity, PictureBox overload, Label errormsg, string passname)
         {
             dtvehicle = FunctionHelper.GetVechicleCapacity(typepage, vehicleno, grossweight);
             string result = dtvehicle != null && dtvehicle.Rows.Count > 0 ? dtvehicle.Rows[0]["Result"].ToString() : string.Empty;
@@ -596,7 +596,7 @@ namespace SolbeRio
                 await Task.Delay(3000);
                 return true;
             }
-            errormsg.Text = result == "NotAllow" ? "Your vehicle GVW is more then capacity not allow Rawanna.Please Check" : "An Error, Data Could Not Be Saved, Please Try Again.";
+            errormsg.Text = result == "NotAllow" ? "Your vehicle GVW is more then capacity not allow " + passname + ".Please Check" : "An Error, Data Could Not Be Saved, Please Try Again.";
             Showstatus(errormsg.Text);
             return false;
         }

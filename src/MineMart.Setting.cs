@@ -184,12 +184,19 @@ namespace SolbeRio
         }
 
         /// <summary>
-        /// Stops both camera players.
+        /// Stops both camera players and lets them go.
         /// </summary>
         private void Stopcamera()
         {
-            videoView1.MediaPlayer?.Stop();
-            videoView2.MediaPlayer?.Stop();
+            foreach (VideoView videoView in new VideoView[] { videoView1, videoView2 })
+            {
+                MediaPlayer mediaPlayer = videoView.MediaPlayer;
+                videoView.MediaPlayer = null;
+                mediaPlayer?.Stop();
+                mediaPlayer?.Dispose();
+            }
+            libVLC?.Dispose();
+            libVLC = null;
         }
 
         private void txtfronturl_Validated(object sender, EventArgs e)

@@ -234,7 +234,7 @@ namespace SolbeRio
         {
             try
             {
-                if (!await Checktpsubscription())
+                if (!await Checksubscription())
                 {
                     return;
                 }
@@ -256,15 +256,19 @@ namespace SolbeRio
                     Showtpmessage(lblctpmsg, "Please Enter Net Mineral Weight More Than Zero.");
                     return;
                 }
-                if (!await Checktpcapacity(CTtxtVehicle.Text.Trim(), CTtxtgrossweight.Text.Trim(), rtxtctranistpass, pictpconfirm, lblctpmsg))
+                if (!await Checkvehiclecapacity("3", CTtxtVehicle.Text.Trim(), CTtxtgrossweight.Text.Trim(), rtxtctranistpass, pictpconfirm, lblctpmsg, "Transit Pass"))
                 {
                     return;
                 }
                 CTbtnSave.Text = "Loading......";
                 CTbtnSave.Enabled = false;
-                JObject jsonResData = FunctionHelper.JsonResLoginData();
                 Dictionary<string, string> passdata = new Dictionary<string, string> { { "dealerId", Convert.ToString(CTcmbdealername.SelectedValue) }, { "dealerName", CTcmbdealername.Text }, { "location", CTcmblocation.Text }, { "MineralName", CTcmbmineral.Text }, { "MineralUsedFor", checkBox2.Checked ? checkBox2.Text.Trim() : checkBox3.Text }, { "UseInNH", tpusenh.Checked ? "Y" : "N" }, { "ConsigneeName", CTcmbconsigneename.Text.Trim() }, { "GSTIN", CTtxtconsigneegst.Text }, { "ConsigneeAddress", CTcmbconsigneeaddress.Text }, { "Distance", CTtxtapproxdistance.Text }, { "VechicleRegistration", CTtxtVehicle.Text.Trim() }, { "DriverName", CTtxtdrivername.Text.Trim() }, { "DriverMobileNo", CTtxtmobileno.Text.Trim() }, { "Approxtime", CTtxtapproxtime.Text.Trim() }, { "TareWeight", CTtxttareweight.Text }, { "GrossWeight", CTtxtgrossweight.Text }, { "TotalWeight", CTtxtnetweight.Text }, { "Comment", CTtxtremark.Text.Trim() } };
-                Dictionary<string, string> datacollection = new Dictionary<string, string>(passdata) { { "ssoId", jsonResData["UserSsoId"].ToString().Trim() }, { "password", jsonResData["UserSsoIdPassword"].ToString().Trim() } };
+                Captureimages("ctransitpass");
+                datacollection = Dmgrequest(string.Empty, CTtxtgrossweight.Text.Trim());
+                foreach (KeyValuePair<string, string> value in passdata)
+                {
+                    datacollection[value.Key] = value.Value;
+                }
                 string response = await WebApi.Postdmgapi(HttpService.Dmgtransitpass, datacollection);
                 FunctionHelper.Dmgpostresponsedata(HttpService.Dmgtransitpass, string.Empty, JsonConvert.SerializeObject(datacollection), response, DateTime.Now.ToString("dd-MM-yyyy HH:mm:ss"));
                 JObject dmgresponse = JObject.Parse(response);
@@ -273,10 +277,8 @@ namespace SolbeRio
                     string passno = Convert.ToString(dmgresponse["RawannaNo"]);
                     passdata.Add("RawannaNo", passno);
                     passdata.Add("TotalAmount", Convert.ToString(dmgresponse["TotalAmount"]));
-                    passdata.Add("Transactiontype", "Dealer");
                     passdata.Add("Rstatus", "Confirmed");
-                    passdata.Add("TransportDetails", "Road");
-                    await WebApi.Postcommanapi(HttpService.Saveunrawanna, Tpsavedata(passdata));
+                    await WebApi.Postcommanapi(HttpService.Saveunrawanna, Passrecord("Dealer", CTcmbdealername.Text, passdata));
                     Cleartransitpass();
                     Binddashboard();
                     Showtpmessage(lblctpmsg, "Transit Pass " + passno + " Generated Successfully.");
@@ -306,81 +308,6 @@ namespace SolbeRio
             label.Visible = true;
             label.Text = message;
             Showstatus(message);
-        }
-
-        /// <summary>
-        /// The subscription check of the dashboard's Generate: true while it is valid; else the
-        /// server's message, or the expiry question (Yes shows the plans, No logs out).
-        /// </summary>
-        private async Task<bool> Checktpsubscription()
-        {
-            int chkclientlogin = await FunctionHelper.Checkclientexpiry();
-            if (chkclientlogin == 2)
-            {
-                if (MessageBox.Show(Convert.ToString(FunctionHelper.JsonResErrorData()["Errormsg"]), "Server Down", MessageBoxButtons.OK) == DialogResult.OK)
-                {
-                    new Form1().Show();
-                }
-            }
-            else if (chkclientlogin != 1)
-            {
-                if (MessageBox.Show("This Account is expire Please Contact our Sales Team for Purchase Subscription Plan !!", "Expire", MessageBoxButtons.YesNo) == DialogResult.Yes)
-                {
-                    new SubscriptionPlan().Show();
-                }
-                else
-                {
-                    Finallogout();
-                }
-            }
-            return chkclientlogin == 1;
-        }
-
-        /// <summary>
-        /// The capacity rule of the dashboard's Generate: true to send. Over capacity shows the
-        /// overload picture and the message and sends nothing; an unknown or zero capacity warns
-        /// for three seconds first.
-        /// </summary>
-        private async Task<bool> Checktpcapacity(string vehicleno, string grossweight, RichTextBox capacity, PictureBox overload, Label message)
-        {
-            DataTable dtvehicle = FunctionHelper.GetVechicleCapacity("3", vehicleno, grossweight);
-            string result = dtvehicle != null && dtvehicle.Rows.Count > 0 ? dtvehicle.Rows[0]["Result"].ToString() : string.Empty;
-            overload.Visible = result == "NotAllow";
-            message.Visible = false;
-            if (result == "Allow" || result == "AllowZero" || result == "NotAllow")
-            {
-                capacity.Text = string.Format("{0:0.000}", Convert.ToDouble(dtvehicle.Rows[0]["Capacity"].ToString()));
-            }
-            if (result == "NotAllow")
-            {
-                Showtpmessage(message, "Your vehicle GVW is more then capacity not allow Transit Pass.Please Check");
-            }
-            else if (result == "AllowZero" || result == "NotExist")
-            {
-                Showstatus(result == "AllowZero" ? "Your vehicle GVW is Zero.Please Add for avoid overLoading" : "Your vehicle GVW is not available..Please Add for avoid overloading");
-                await Task.Delay(3000);
-            }
-            else if (result != "Allow")
-            {
-                Showstatus("An Error, Data Could Not Be Saved, Please Try Again.");
-            }
-            return result == "Allow" || result == "AllowZero" || result == "NotExist";
-        }
-
-        /// <summary>
-        /// The pass's values with the operator's and the weighbridge's, as the web service saves them.
-        /// </summary>
-        private static Dictionary<string, string> Tpsavedata(Dictionary<string, string> dataunrawanna)
-        {
-            JObject jsonResData = FunctionHelper.JsonResLoginData();
-            JObject jsonResData1 = FunctionHelper.JsonResClientData();
-            dataunrawanna.Add("SSOID", jsonResData["UserSsoId"].ToString().Trim());
-            dataunrawanna.Add("UserId", jsonResData["UserId"].ToString().Trim() == "" ? "0" : jsonResData["UserId"].ToString().Trim());
-            dataunrawanna.Add("UserCredid", jsonResData["UserCredtentialId"].ToString());
-            dataunrawanna.Add("UserProfileid", jsonResData["UserPofileId"].ToString().Trim() == "" ? "0" : jsonResData["UserPofileId"].ToString().Trim());
-            dataunrawanna.Add("WeightbridgeNo", jsonResData1["WeighBridgeNo"].ToString().Trim());
-            dataunrawanna.Add("ClientId", Convert.ToInt64(jsonResData1["ClientId"].ToString()).ToString());
-            return dataunrawanna;
         }
 
         /// <summary>
@@ -457,7 +384,7 @@ namespace SolbeRio
         {
             try
             {
-                if (!await Checktpsubscription())
+                if (!await Checksubscription())
                 {
                     return;
                 }
@@ -466,18 +393,20 @@ namespace SolbeRio
                     Showstatus("Please Enter E-Rawanna/Transit Pass Number or Vehicle Number.");
                     return;
                 }
-                if (!await Checktpcapacity(UCTtxtvechilenumber.Text, UCTtxtgrossweight.Text, rtxtuntransitpass, picuntp, lblunconfirmoverloadmsg))
+                if (!await Checkvehiclecapacity("3", UCTtxtvechilenumber.Text, UCTtxtgrossweight.Text, rtxtuntransitpass, picuntp, lblunconfirmoverloadmsg, "Transit Pass"))
                 {
                     return;
                 }
-                JObject jsonResData = FunctionHelper.JsonResLoginData();
-                JObject jsonWeighBridgeData = FunctionHelper.JsonResWeighBridgeData();
-                string front = CaptureImage.GetBase64ImageVLC1(videoView1, cameraConfig, "unconfirmtp");
-                string rear = Convert.ToString(jsonWeighBridgeData["CameraRearUrl"]).Trim().ToLower() == Convert.ToString(jsonWeighBridgeData["CameraFrontUrl"]).Trim().ToLower() ? front : CaptureImage.GetBase64ImageVLC2(videoView2, cameraConfig, "unconfirmtp");
-                Dictionary<string, string> dataunrawanna = Tpsavedata(new Dictionary<string, string> { { "dealerId", WebAPIModelResponse.leaseID == "" ? "0" : WebAPIModelResponse.leaseID }, { "dealerName", UCTcmbdealername.Text }, { "location", UCTcmbconsigneeaddress.Text }, { "MineralName", UCTcmbmineral.Text }, { "Rstatus", UCTtxtstatus1.Text }, { "Rawannadate", UCTtxtrawannadate.Text }, { "ConsigneeName", UCTcmbconsigneename.Text }, { "ConsigneeAddress", UCTcmbconsigneeaddress.Text }, { "Transactiontype", UCTtxttransactiontype.Text }, { "TotalAmount", UCTtxtapproxRoyalty.Text }, { "RoyaltyScheduleRate", UCTtxtroyaltyschrate.Text }, { "NMET", UCTtxtuncrdashapproxNMET.Text }, { "VechicleRegistration", UCTtxtvechilenumber.Text }, { "DriverName", UCTtxtdrivername.Text }, { "DriverMobileNo", UCTtxtdrivemobile.Text }, { "Approxtime", UCTtxtapproxtime.Text }, { "TareWeight", UCTtxttareweight.Text }, { "GrossWeight", UCTtxtgrossweight.Text }, { "TotalWeight", UCTtxtnetweight.Text }, { "FirstCameraImageurl", Comman.Screenshotweigh(richTextBox1) }, { "TransportDetails", "Road" }, { "Comment", UCTtxtstatus1.Text } });
-                Dictionary<string, string> datacollection = new Dictionary<string, string> { { "ssoId", jsonResData["UserSsoId"].ToString().Trim() }, { "password", jsonResData["UserSsoIdPassword"].ToString().Trim() }, { "rawannaNo", UCTtxtbriviLinNo.Text }, { "weight", UCTtxtgrossweight.Text }, { "leaseId", WebAPIModelResponse.leaseID }, { "frontImage", front }, { "rearImage", rear } };
-                senddmgunRawannadetails(datacollection, dataunrawanna);
-                Clearunconfirmtp();
+                Captureimages("unconfirmtp");
+                datacollection = Dmgrequest(UCTtxtbriviLinNo.Text, UCTtxtgrossweight.Text);
+                Dictionary<string, string> dataunrawanna = Passrecord(UCTtxttransactiontype.Text, UCTcmbdealername.Text, new Dictionary<string, string> { { "location", UCTcmbconsigneeaddress.Text }, { "MineralName", UCTcmbmineral.Text }, { "Rstatus", UCTtxtstatus1.Text }, { "Rawannadate", UCTtxtrawannadate.Text }, { "ConsigneeName", UCTcmbconsigneename.Text }, { "ConsigneeAddress", UCTcmbconsigneeaddress.Text }, { "TotalAmount", UCTtxtapproxRoyalty.Text }, { "RoyaltyScheduleRate", UCTtxtroyaltyschrate.Text }, { "NMET", UCTtxtuncrdashapproxNMET.Text }, { "VechicleRegistration", UCTtxtvechilenumber.Text }, { "DriverName", UCTtxtdrivername.Text }, { "DriverMobileNo", UCTtxtdrivemobile.Text }, { "Approxtime", UCTtxtapproxtime.Text }, { "TareWeight", UCTtxttareweight.Text }, { "GrossWeight", UCTtxtgrossweight.Text }, { "TotalWeight", UCTtxtnetweight.Text }, { "Comment", UCTtxtstatus1.Text } });
+                senddmgunRawannadetails(datacollection, dataunrawanna, generated =>
+                {
+                    if (generated)
+                    {
+                        Clearunconfirmtp();
+                    }
+                });
             }
             catch (Exception ex)
             {
