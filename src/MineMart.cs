@@ -118,6 +118,10 @@ namespace SolbeRio
             {
                 Bindreport();
             }
+            else if (tabControl1.SelectedTab == tabPage6)
+            {
+                Bindinvoiceorder();
+            }
         }
 
         /// <summary>

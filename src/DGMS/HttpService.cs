@@ -28,6 +28,11 @@ namespace SolbeRio.DGMS
         #endregion
 
         #region Invoice (J11)
+        public const string Invoiceorder = "/Api/Zenrodor/getinvoiceorder/";
+        public const string Invoiceconsignee = "/Api/Zenrodor/getinvoiceconsignee/";
+        public const string Invoiceitem = "/Api/Zenrodor/getinvoiceitem/";
+        public const string Invoicenumber = "/Api/Zenrodor/getinvoicenumber/";
+        public const string Saveinvoice = "/Api/Zenrodor/saveinvoice/";
         #endregion
 
         #region Report (J12)
