@@ -90,7 +90,9 @@ namespace SolbeRio
             {
                 txtbrivilinnumber.Text = order["PassNo"].ToString();
                 txtvehiclenumber.Text = order["VechicleRegistration"].ToString();
-                cmbconsigneeinov.SelectedIndex = cmbconsigneeinov.FindStringExact(order["ConsigneeName"].ToString());
+                // Set twice: a consignee not in the list must leave none chosen (see Clearinvoice).
+                int consigneeindex = cmbconsigneeinov.FindStringExact(order["ConsigneeName"].ToString());
+                cmbconsigneeinov.SelectedIndex = cmbconsigneeinov.SelectedIndex = consigneeindex;
             }
         }
 
