@@ -222,7 +222,7 @@ namespace SolbeRio
             Calculateinvoiceamount();
             if (item == null || txtinvoamount.Text == string.Empty)
             {
-                Showinvoicestatus("Please Enter Item, Quantity and Rate.");
+                Showstatus("Please Enter Item, Quantity and Rate.");
                 return;
             }
             dtinvoiceitem.Rows.Add(item["ItemName"], txtinvoqty.Text.Trim(), txtinvunit.Text, Convert.ToDecimal(txtinvrate.Text).ToString("0.00"), txtinvoamount.Text, item["GSTRate"]);
@@ -307,12 +307,12 @@ namespace SolbeRio
         {
             if (cmbconsigneeinov.Text.Trim() == "")
             {
-                Showinvoicestatus("Please Select Consignee.");
+                Showstatus("Please Select Consignee.");
                 return;
             }
             if (dtinvoiceitem.Rows.Count == 0)
             {
-                Showinvoicestatus("Please Add Item Details.");
+                Showstatus("Please Add Item Details.");
                 return;
             }
             btninvoicesubmit.Enabled = false;
@@ -344,17 +344,17 @@ namespace SolbeRio
                     Comman.Printrecord(dt.Rows[0]["Invoicetype"].ToString(), dt.Rows[0]);
                     Clearinvoice();
                     Binddashboard();
-                    Showinvoicestatus(dt.Rows[0]["Invoicetype"] + " " + dt.Rows[0]["InvoiceNo"] + " Generated Successfully.");
+                    Showstatus(dt.Rows[0]["Invoicetype"] + " " + dt.Rows[0]["InvoiceNo"] + " Generated Successfully.");
                 }
                 else
                 {
-                    Showinvoicestatus("An Error, Data Could Not Be Saved, Please Try Again.");
+                    Showstatus("An Error, Data Could Not Be Saved, Please Try Again.");
                 }
             }
             catch (Exception ex)
             {
                 ErrorLog.Saveerrorlogexception(ex, "Error Log", SolbeRio.Properties.Settings.Default.UserSSOID, WebAPIModelResponse.ManageErrorLog);
-                Showinvoicestatus("An Error Occurred While Processing This Request, Please Try Again.");
+                Showstatus("An Error Occurred While Processing This Request, Please Try Again.");
             }
             finally
             {
@@ -378,19 +378,6 @@ namespace SolbeRio
             Calculateinvoicetotal();
             rbtnprint.Checked = true;
             Bindinvoicenumber();
-        }
-
-        /// <summary>
-        /// Shows the message in the status bar for three seconds.
-        /// </summary>
-        private async void Showinvoicestatus(string message)
-        {
-            toolStripStatusLabel1.Text = message;
-            await Task.Delay(3000);
-            if (!IsDisposed && toolStripStatusLabel1.Text == message)
-            {
-                toolStripStatusLabel1.Text = string.Empty;
-            }
         }
         #endregion
     }

@@ -168,7 +168,7 @@ namespace SolbeRio
         {
             toolStripStatusLabel1.Text = message;
             await Task.Delay(3000);
-            if (toolStripStatusLabel1.Text == message)
+            if (!IsDisposed && toolStripStatusLabel1.Text == message)
             {
                 toolStripStatusLabel1.Text = string.Empty;
             }
