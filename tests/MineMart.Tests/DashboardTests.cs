@@ -19,7 +19,8 @@ namespace SolbeRio.Tests
 
         private static void Search(MineMart main, string search, string weight)
         {
-            Ui.Get<RichTextBox>(main, "richTextBox1").Text = weight;
+            // The indicator's frame in kilograms, as the serial port hands it on.
+            main.Readweighframe("\u0002+" + (decimal.Parse(weight, System.Globalization.CultureInfo.InvariantCulture) * 1000).ToString("000000") + "\u0003");
             Ui.Get<TextBox>(main, "txtdashsearch").Text = search;
             Ui.Raise(main, "btndashsearch", "Click");
         }
