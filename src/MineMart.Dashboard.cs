@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -81,9 +82,7 @@ namespace SolbeRio
             bool generated = false;
             try
             {
-                string response = await WebApi.Postdmgapi(HttpService.Dmgconfirmunrawanna, datacollection);
-                FunctionHelper.Dmgpostresponsedata(HttpService.Dmgconfirmunrawanna, string.Empty, JsonConvert.SerializeObject(datacollection), response, DateTime.Now.ToString("dd-MM-yyyy HH:mm:ss"));
-                JObject dmgresponse = JObject.Parse(response);
+                JObject dmgresponse = await Postdmg(HttpService.Dmgconfirmunrawanna, datacollection);
                 if (Convert.ToString(dmgresponse["Status"]) == "Success")
                 {
                     string rawannano = Convert.ToString(dmgresponse["RawannaNo"]);
@@ -96,9 +95,7 @@ namespace SolbeRio
                 }
                 else
                 {
-                    lbldasherrormsg.Visible = true;
-                    lbldasherrormsg.Text = Convert.ToString(dmgresponse["Message"]);
-                    Showstatus(Convert.ToString(dmgresponse["Message"]));
+                    Showmessage(lbldasherrormsg, Convert.ToString(dmgresponse["Message"]));
                 }
             }
             catch (Exception ex)
@@ -112,6 +109,16 @@ namespace SolbeRio
                 btndashgenerate.Enabled = true;
                 sent?.Invoke(generated);
             }
+        }
+
+        /// <summary>
+        /// Posts the request to the DMG, logs the request with the DMG's answer, and returns the answer.
+        /// </summary>
+        private static async Task<JObject> Postdmg(string path, Dictionary<string, string> request)
+        {
+            string response = await WebApi.Postdmgapi(path, request);
+            FunctionHelper.Dmgpostresponsedata(path, string.Empty, JsonConvert.SerializeObject(request), response, DateTime.Now.ToString("dd-MM-yyyy HH:mm:ss"));
+            return JObject.Parse(response);
         }
 
         /// <summary>

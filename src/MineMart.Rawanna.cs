@@ -262,9 +262,7 @@ namespace SolbeRio
                 {
                     return;
                 }
-                string response = await WebApi.Postdmgapi(HttpService.Dmgconfirmrawanna, datacollection);
-                FunctionHelper.Dmgpostresponsedata(HttpService.Dmgconfirmrawanna, string.Empty, JsonConvert.SerializeObject(datacollection), response, DateTime.Now.ToString("dd-MM-yyyy HH:mm:ss"));
-                JObject dmgresponse = JObject.Parse(response);
+                JObject dmgresponse = await Postdmg(HttpService.Dmgconfirmrawanna, datacollection);
                 if (Convert.ToString(dmgresponse["Status"]) == "Success")
                 {
                     foreach (string key in new string[] { "RawannaNo", "Rawannadate", "TotalAmount", "NMET", "DMFT" })
@@ -278,9 +276,7 @@ namespace SolbeRio
                 }
                 else
                 {
-                    lblerromsgoverloadcrawanna.Visible = true;
-                    lblerromsgoverloadcrawanna.Text = Convert.ToString(dmgresponse["Message"]);
-                    Showstatus(Convert.ToString(dmgresponse["Message"]));
+                    Showmessage(lblerromsgoverloadcrawanna, Convert.ToString(dmgresponse["Message"]));
                 }
             }
             catch (Exception ex)

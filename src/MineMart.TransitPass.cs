@@ -242,18 +242,18 @@ namespace SolbeRio
                 {
                     if (field.Key.Text.Trim() == "" || field.Key.Text == "Select")
                     {
-                        Showtpmessage(lblctpmsg, "Please Enter " + field.Value + ".");
+                        Showmessage(lblctpmsg, "Please Enter " + field.Value + ".");
                         return;
                     }
                 }
                 if (!checkBox2.Checked && !checkBox3.Checked)
                 {
-                    Showtpmessage(lblctpmsg, "Please Select Mineral Used For.");
+                    Showmessage(lblctpmsg, "Please Select Mineral Used For.");
                     return;
                 }
                 if (!double.TryParse(CTtxtnetweight.Text, out double net) || net <= 0)
                 {
-                    Showtpmessage(lblctpmsg, "Please Enter Net Mineral Weight More Than Zero.");
+                    Showmessage(lblctpmsg, "Please Enter Net Mineral Weight More Than Zero.");
                     return;
                 }
                 if (!await Checkvehiclecapacity("3", CTtxtVehicle.Text.Trim(), CTtxtgrossweight.Text.Trim(), rtxtctranistpass, pictpconfirm, lblctpmsg, "Transit Pass"))
@@ -269,9 +269,7 @@ namespace SolbeRio
                 {
                     datacollection[value.Key] = value.Value;
                 }
-                string response = await WebApi.Postdmgapi(HttpService.Dmgtransitpass, datacollection);
-                FunctionHelper.Dmgpostresponsedata(HttpService.Dmgtransitpass, string.Empty, JsonConvert.SerializeObject(datacollection), response, DateTime.Now.ToString("dd-MM-yyyy HH:mm:ss"));
-                JObject dmgresponse = JObject.Parse(response);
+                JObject dmgresponse = await Postdmg(HttpService.Dmgtransitpass, datacollection);
                 if (Convert.ToString(dmgresponse["Status"]) == "Success")
                 {
                     string passno = Convert.ToString(dmgresponse["RawannaNo"]);
@@ -281,11 +279,11 @@ namespace SolbeRio
                     await WebApi.Postcommanapi(HttpService.Saveunrawanna, Passrecord("Dealer", CTcmbdealername.Text, passdata));
                     Cleartransitpass();
                     Binddashboard();
-                    Showtpmessage(lblctpmsg, "Transit Pass " + passno + " Generated Successfully.");
+                    Showmessage(lblctpmsg, "Transit Pass " + passno + " Generated Successfully.");
                 }
                 else
                 {
-                    Showtpmessage(lblctpmsg, Convert.ToString(dmgresponse["Message"]));
+                    Showmessage(lblctpmsg, Convert.ToString(dmgresponse["Message"]));
                 }
             }
             catch (Exception ex)
@@ -298,16 +296,6 @@ namespace SolbeRio
                 CTbtnSave.Text = "Generate";
                 CTbtnSave.Enabled = true;
             }
-        }
-
-        /// <summary>
-        /// Shows the message in the tab's label and in the status.
-        /// </summary>
-        private void Showtpmessage(Label label, string message)
-        {
-            label.Visible = true;
-            label.Text = message;
-            Showstatus(message);
         }
 
         /// <summary>

@@ -173,6 +173,16 @@ namespace SolbeRio
                 toolStripStatusLabel1.Text = string.Empty;
             }
         }
+
+        /// <summary>
+        /// Shows the message in the tab's label and in the status bar.
+        /// </summary>
+        private void Showmessage(Label label, string message)
+        {
+            label.Visible = true;
+            label.Text = message;
+            Showstatus(message);
+        }
         #endregion
 
         #region Entry rules
