@@ -226,6 +226,7 @@ namespace SolbeRio
                 btnSave.Text = "Loading......";
                 btnSave.Enabled = false;
                 Captureimages("crawanna");
+                WebAPIModelResponse.leaseID = Convert.ToString(cmbmlno.SelectedValue);
                 datacollection = Dmgrequest(string.Empty, txtgrossweight.Text.Trim());
                 datacollection.Add("mineralName", cmbmineral.Text.Trim());
                 datacollection.Add("consigneeName", cmbconsigneename.Text.Trim());
@@ -330,7 +331,7 @@ namespace SolbeRio
             {
                 Clearunrawanna();
                 DataTable dt = txtsearch.Text.Trim() == "" ? null : FunctionHelper.Getdemosearch(txtsearch.Text.Trim());
-                if (dt != null && dt.Rows.Count > 0 && dt.Rows[0]["Records"].ToString() == "200")
+                if (dt != null && dt.Rows.Count > 0 && dt.Rows[0]["Records"].ToString() == "200" && dt.Rows[0]["Transactiontype"].ToString() == "briviLin")
                 {
                     DataRow row = dt.Rows[0];
                     WebAPIModelResponse.leaseID = row["LeaseId"].ToString();

@@ -176,10 +176,7 @@ namespace SolbeRio
                 if (dtvehicle != null && dtvehicle.Rows.Count > 0)
                 {
                     rtxtctranistpass.Text = string.Format("{0:0.000}", Convert.ToDouble(dtvehicle.Rows[0]["Capacity"].ToString()));
-                    if (dtvehicle.Rows[0]["TareWeight"].ToString() != "")
-                    {
-                        CTtxttareweight.Text = string.Format("{0:0.000}", Convert.ToDouble(dtvehicle.Rows[0]["TareWeight"].ToString()));
-                    }
+                    CTtxttareweight.Text = string.Format("{0:0.000}", Convert.ToDouble(dtvehicle.Rows[0]["TareWeight"].ToString() == "" ? "0" : dtvehicle.Rows[0]["TareWeight"].ToString()));
                 }
                 double.TryParse(CTtxttareweight.Text, out double tare);
                 CTtxtgrossweight.Text = string.Format("{0:0.000}", gross);
@@ -256,12 +253,12 @@ namespace SolbeRio
                     Showmessage(lblctpmsg, "Please Enter Net Mineral Weight More Than Zero.");
                     return;
                 }
+                CTbtnSave.Text = "Loading......";
+                CTbtnSave.Enabled = false;
                 if (!await Checkvehiclecapacity("3", CTtxtVehicle.Text.Trim(), CTtxtgrossweight.Text.Trim(), rtxtctranistpass, pictpconfirm, lblctpmsg, "Transit Pass"))
                 {
                     return;
                 }
-                CTbtnSave.Text = "Loading......";
-                CTbtnSave.Enabled = false;
                 Dictionary<string, string> passdata = new Dictionary<string, string> { { "dealerId", Convert.ToString(CTcmbdealername.SelectedValue) }, { "dealerName", CTcmbdealername.Text }, { "location", CTcmblocation.Text }, { "MineralName", CTcmbmineral.Text }, { "MineralUsedFor", checkBox2.Checked ? checkBox2.Text.Trim() : checkBox3.Text }, { "UseInNH", tpusenh.Checked ? "Y" : "N" }, { "ConsigneeName", CTcmbconsigneename.Text.Trim() }, { "GSTIN", CTtxtconsigneegst.Text }, { "ConsigneeAddress", CTcmbconsigneeaddress.Text }, { "Distance", CTtxtapproxdistance.Text }, { "VechicleRegistration", CTtxtVehicle.Text.Trim() }, { "DriverName", CTtxtdrivername.Text.Trim() }, { "DriverMobileNo", CTtxtmobileno.Text.Trim() }, { "Approxtime", CTtxtapproxtime.Text.Trim() }, { "TareWeight", CTtxttareweight.Text }, { "GrossWeight", CTtxtgrossweight.Text }, { "TotalWeight", CTtxtnetweight.Text }, { "Comment", CTtxtremark.Text.Trim() } };
                 Captureimages("ctransitpass");
                 datacollection = Dmgrequest(string.Empty, CTtxtgrossweight.Text.Trim());
@@ -381,8 +378,12 @@ namespace SolbeRio
                     Showstatus("Please Enter E-Rawanna/Transit Pass Number or Vehicle Number.");
                     return;
                 }
+                btnunconfirmtp.Text = "Loading......";
+                btnunconfirmtp.Enabled = false;
                 if (!await Checkvehiclecapacity("3", UCTtxtvechilenumber.Text, UCTtxtgrossweight.Text, rtxtuntransitpass, picuntp, lblunconfirmoverloadmsg, "Transit Pass"))
                 {
+                    btnunconfirmtp.Text = "Generate";
+                    btnunconfirmtp.Enabled = true;
                     return;
                 }
                 Captureimages("unconfirmtp");
@@ -394,11 +395,15 @@ namespace SolbeRio
                     {
                         Clearunconfirmtp();
                     }
+                    btnunconfirmtp.Text = "Generate";
+                    btnunconfirmtp.Enabled = true;
                 });
             }
             catch (Exception ex)
             {
                 ErrorLog.Saveerrorlogexception(ex, "Error Log", SolbeRio.Properties.Settings.Default.UserSSOID, WebAPIModelResponse.ManageErrorLog);
+                btnunconfirmtp.Text = "Generate";
+                btnunconfirmtp.Enabled = true;
                 Showstatus("An Error Occurred While Processing This Request, Please Try Again.");
             }
         }

@@ -36,7 +36,8 @@ public static class TransitPassRoutes
                 if (weight <= 0 || weight > balance)
                     return DashboardRoutes.Dmg("Failed", "Insufficient stock: the balance is " + Store.Text(stock["Stock"]) + " ton.");
                 stock["Stock"] = (balance - weight).ToString("0.000", CultureInfo.InvariantCulture);
-                string number = "TP26120006" + (store.Rows("dmgpasses").Count(p => Store.Text(p["RawannaNo"]).StartsWith("TP26120006")) + 1).ToString("00");
+                string prefix = "TP" + DateTime.Now.ToString("yyMM") + "0006";
+                string number = prefix + (store.Rows("dmgpasses").Count(p => Store.Text(p["RawannaNo"]).StartsWith(prefix)) + 1).ToString("00");
                 string amount = (weight * DashboardRoutes.Number(Store.Text(stock["Rate"]))).ToString("0.00", CultureInfo.InvariantCulture);
                 var pass = new JsonObject { ["RawannaNo"] = number, ["Transactiontype"] = "Dealer", ["LeaseId"] = q.V("dealerId"), ["MLNo"] = q.V("dealerName"),
                     ["MineralName"] = q.V("MineralName"), ["Status"] = "Confirmed", ["Rawannadate"] = DateTime.Now.ToString("dd-MM-yyyy HH:mm:ss"),

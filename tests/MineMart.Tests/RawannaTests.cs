@@ -114,6 +114,10 @@ namespace SolbeRio.Tests
                 MineMart main = Ui.Login();
                 Open(main, "tabPage8");
                 Ui.Get<RichTextBox>(main, "richTextBox1").Text = "25.000";
+                Ui.Get<TextBox>(main, "txtsearch").Text = "TP2612000301";
+                Ui.Raise(main, "btnsearch", "Click");
+                Assert.Equal("No Record Found.", Status(main));
+                Assert.Equal("", Text(main, "txtcmbmlno"));
                 Ui.Get<TextBox>(main, "txtsearch").Text = "RWN2612000204";
                 Ui.Raise(main, "btnsearch", "Click");
                 Assert.Equal("RWN2612000204", Text(main, "txtbriviLinNo"));
@@ -152,6 +156,9 @@ namespace SolbeRio.Tests
                 MineMart main = Ui.Login();
                 int count = Rows("passes").Count;
                 Fill(main, 2, "RJ06GA4521", "35.000");
+                // A dashboard search of another lease's pass leaves the chosen lease the one sent.
+                Ui.Get<TextBox>(main, "txtdashsearch").Text = "RWN2612000201";
+                Ui.Raise(main, "btndashsearch", "Click");
                 Ui.Raise(main, "btnSave", "Click");
                 Assert.True(Ui.PumpUntil(() => Text(main, "lblerromsgoverloadcrawanna").StartsWith("Insufficient balance")));
                 Assert.Equal(20.0, Balance("2"), 3);

@@ -73,7 +73,7 @@ namespace SolbeRio.Tests
                 Ui.Raise(main, "CTbtnSave", "Click");
                 Assert.True(Ui.PumpUntil(() => Text(main, "lblctpmsg").Contains("Generated Successfully.")));
                 string number = Text(main, "lblctpmsg").Split(' ')[2];
-                Assert.StartsWith("TP26120006", number);
+                Assert.StartsWith("TP" + DateTime.Now.ToString("yyMM"), number);
                 Assert.Equal(stock - 10.5, Stock("Kishangarh Yard, Ajmer", "Marble"), 3);
                 JToken pass = Last("dmgpasses", "RawannaNo", number);
                 Assert.Equal("Confirmed", (string)pass["Status"]);
@@ -114,8 +114,12 @@ namespace SolbeRio.Tests
                 Assert.Equal("3.000", Text(main, "UCTtxtnetweight"));
                 Assert.Equal("40.000", Text(main, "rtxtuntransitpass"));
 
-                Ui.Raise(main, "btnunconfirmtp", "Click");
+                Button generate = Ui.Get<Button>(main, "btnunconfirmtp");
+                var states = new System.Collections.Generic.List<string>();
+                generate.EnabledChanged += (s, e) => states.Add(generate.Text + " " + generate.Enabled);
+                Ui.Raise(generate, "Click");
                 Assert.True(Ui.PumpUntil(() => Status(main).Contains("TP2612000301 Generated Successfully.")));
+                Assert.Equal(new[] { "Loading...... False", "Generate True" }, states);
                 JToken pass = Last("dmgpasses", "RawannaNo", "TP2612000301");
                 Assert.Equal("Confirmed", (string)pass["Status"]);
                 Assert.Equal("12.500", (string)pass["Weight"]);
@@ -145,14 +149,22 @@ namespace SolbeRio.Tests
                 Assert.True(Ui.PumpUntil(() => Ui.Get<PictureBox>(main, "pictpconfirm").Visible));
                 Assert.Equal("Your vehicle GVW is more then capacity not allow Transit Pass.Please Check", Text(main, "lblctpmsg"));
 
+                // A vehicle the service does not know weighs with tare 0, and Generate waits disabled.
                 double stock = Stock("Makrana Depot, Nagaur", "Marble");
-                Fill(main, "Makrana Depot, Nagaur", "RJ06GA4521", "20.000");
-                Ui.Raise(main, "CTbtnSave", "Click");
+                Fill(main, "Makrana Depot, Nagaur", "RJ27XY1234", "20.000");
+                Assert.Equal("0.000", Text(main, "CTtxttareweight"));
+                Assert.Equal("20.000", Text(main, "CTtxtnetweight"));
+                Button generate = Ui.Get<Button>(main, "CTbtnSave");
+                Ui.Raise(generate, "Click");
+                Assert.True(Ui.PumpUntil(() => Status(main) == "Your vehicle GVW is not available..Please Add for avoid overloading"));
+                Assert.Equal("Loading......", generate.Text);
+                Assert.False(generate.Enabled);
                 Assert.True(Ui.PumpUntil(() => Text(main, "lblctpmsg").StartsWith("Insufficient stock")));
+                Assert.True(generate.Enabled);
                 Assert.False(Ui.Get<PictureBox>(main, "pictpconfirm").Visible);
                 Assert.Equal(stock, Stock("Makrana Depot, Nagaur", "Marble"));
                 Assert.Equal(passes, Ui.Post("/Test/rows/", new { Table = "passes" }).Count());
-                Assert.Equal("RJ06GA4521", Text(main, "CTtxtVehicle"));
+                Assert.Equal("RJ27XY1234", Text(main, "CTtxtVehicle"));
             }
             finally
             {
