@@ -18,6 +18,11 @@ namespace SolbeRio
             InitializeComponent();
         }
 
+        private void Form1_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            Application.Exit();
+        }
+
         #region Login Click
         /// <summary>
         /// Checks the SSO ID and password with the web service. On success it stores the login,

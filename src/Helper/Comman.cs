@@ -73,11 +73,17 @@ namespace SolbeRio.Helper
             using (Font titlefont = new Font("Calibri", 14f, FontStyle.Bold))
             {
                 float y = e.MarginBounds.Top;
-                while (nextline < Lines.Count && y + titlefont.Height <= e.MarginBounds.Bottom)
+                while (nextline < Lines.Count)
                 {
+                    // Each line wraps inside the margins; one that no longer fits starts the next page.
                     Font linefont = nextline == 0 ? titlefont : font;
-                    e.Graphics.DrawString(Lines[nextline], linefont, Brushes.Black, e.MarginBounds.Left, y);
-                    y += linefont.GetHeight(e.Graphics) * 1.3f;
+                    float height = e.Graphics.MeasureString(Lines[nextline], linefont, e.MarginBounds.Width).Height;
+                    if (y + height > e.MarginBounds.Bottom && y > e.MarginBounds.Top)
+                    {
+                        break;
+                    }
+                    e.Graphics.DrawString(Lines[nextline], linefont, Brushes.Black, new RectangleF(e.MarginBounds.Left, y, e.MarginBounds.Width, height));
+                    y += height + linefont.GetHeight(e.Graphics) * 0.3f;
                     nextline++;
                 }
             }

@@ -36,8 +36,8 @@ namespace SolbeRio.Helper
         public static string Commanexceptionmsg(Exception ex)
         {
             string message = DateTime.Now.ToString("dd-MM-yyyy HH:mm:ss") + " " + ex.ToString();
-            // The folder of FunctionHelper.Createerrorlogdir, with this system's separators.
-            string logdir = Path.Combine("C:\\Zenrodor\\", "ErrorLog").Replace('\\', Path.DirectorySeparatorChar);
+            // The folder FunctionHelper.Createerrorlogdir makes.
+            string logdir = Path.GetFullPath(Path.Combine("C:\\Zenrodor\\", "ErrorLog"));
             Directory.CreateDirectory(logdir);
             File.AppendAllText(Path.Combine(logdir, "ErrorLog_" + DateTime.Today.ToString("yyyyMMdd") + ".txt"), message + Environment.NewLine);
             return message;

@@ -302,9 +302,9 @@ namespace SolbeRio.Helper
             // The error log directory is fixed at C:\Zenrodor\ErrorLog. CreateDirectory also
             // creates the parent folder when it is missing.
             string rootdrive = "C:\\Zenrodor\\";
-            if (!Directory.Exists(Path.Combine(rootdrive, "ErrorLog")))
+            if (!Directory.Exists(Path.GetFullPath(Path.Combine(rootdrive, "ErrorLog"))))
             {
-                Directory.CreateDirectory(Path.Combine(rootdrive, "ErrorLog"));
+                Directory.CreateDirectory(Path.GetFullPath(Path.Combine(rootdrive, "ErrorLog")));
             }
 
         }

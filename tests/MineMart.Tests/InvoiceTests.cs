@@ -1,4 +1,6 @@
 using System;
+using System.Drawing;
+using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
@@ -73,7 +75,15 @@ namespace SolbeRio.Tests
             Assert.Contains("Marble Slab 3 MT x 1245.50 = 3736.50 (GST 18%)", (string)stored["Items"]);
 
             Assert.True(Ui.PumpUntil(() => Ui.Open<PrintPreviewDialog>() != null));
-            Assert.Contains("InvoiceNo : " + number, ((Recorddocument)Ui.Open<PrintPreviewDialog>().Document).Lines);
+            Recorddocument document = (Recorddocument)Ui.Open<PrintPreviewDialog>().Document;
+            Assert.Contains("InvoiceNo : " + number, document.Lines);
+            // The long Items line wraps: nothing is drawn right of the margin.
+            PreviewPrintController pages = new PreviewPrintController();
+            document.PrintController = pages;
+            document.Print();
+            Bitmap page = (Bitmap)pages.GetPreviewPageInfo()[0].Image;
+            int right = document.DefaultPageSettings.PaperSize.Width - document.DefaultPageSettings.Margins.Right;
+            Assert.DoesNotContain(Enumerable.Range(right + 1, page.Width - right - 1), x => Enumerable.Range(0, page.Height).Any(y => page.GetPixel(x, y).A > 0 && page.GetPixel(x, y).R < 128));
             Assert.Equal(0, Ui.Get<DataGridView>(main, "datagridviewinvoice").Rows.Count);
             Assert.Equal("", Text(main, "cmbconsigneeinov"));
             Assert.Equal("0.00", Text(main, "lblfinaltotal"));

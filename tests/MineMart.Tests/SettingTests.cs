@@ -142,6 +142,7 @@ namespace SolbeRio.Tests
             Ui.Raise(main, "radioButton5", "Validated");
             Assert.Equal("डैशबोर्ड", dashboard.Text);
             Assert.Equal("लॉगआउट", logout.Text);
+            Assert.Contains(new System.Drawing.Text.InstalledFontCollection().Families, f => f.Name.Contains("Devanagari"));
 
             Ui.Get<RadioButton>(main, "radioButton6").Checked = true;
             Ui.Raise(main, "radioButton6", "Validated");

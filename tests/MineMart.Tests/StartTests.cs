@@ -28,6 +28,9 @@ namespace SolbeRio.Tests
         [Fact]
         public void Start_opens_the_login_form_and_makes_the_error_log_folder()
         {
+            string logdir = Path.GetFullPath(Path.Combine("C:\\Zenrodor\\", "ErrorLog"));
+            if (Directory.Exists(logdir))
+                Directory.Delete(logdir, true);
             bool seen = false;
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += (s, e) =>
@@ -40,7 +43,9 @@ namespace SolbeRio.Tests
             typeof(Form1).Assembly.EntryPoint.Invoke(null, new object[0]);
             timer.Dispose();
             Assert.True(seen);
-            Assert.True(Directory.Exists(Path.Combine("C:\\Zenrodor\\", "ErrorLog")));
+            Assert.True(Directory.Exists(logdir));
+            ErrorLog.Commanexceptionmsg(new Exception("Start"));
+            Assert.NotEmpty(Directory.GetFiles(logdir));
         }
 
         [Fact]
@@ -104,6 +109,9 @@ namespace SolbeRio.Tests
             Assert.NotNull(Ui.Open<Form1>());
             Assert.Equal("", Properties.Settings.Default.UserSSOID);
             Assert.Equal("", Properties.Settings.Default.LoginSetting);
+            // Closing the login form then ends the program: no form is left.
+            Ui.Open<Form1>().Close();
+            Assert.Empty(Application.OpenForms);
         }
 
         [Fact]
