@@ -465,6 +465,10 @@ namespace SolbeRio
                                 }
                             }
                         }
+                        // Nothing was sent: no weighbridge settings or no capacity answer.
+                        btndashgenerate.Text = "Generate";
+                        btndashgenerate.Enabled = true;
+                        Showstatus("An Error, Data Could Not Be Saved, Please Try Again.");
                     }
                     else
                     {
@@ -490,7 +494,7 @@ namespace SolbeRio
                     // An empty setting is replaced with a minimal JSON object so that
                     // JObject.Parse does not throw on an empty string.
                     JObject jsonData = JObject.Parse(SolbeRio.Properties.Settings.Default["ErrormsgSetting"].ToString() == "" ? "{ \"Data\":\"\"}" : Convert.ToString(SolbeRio.Properties.Settings.Default["ErrormsgSetting"]));
-                    if (jsonData != null && MessageBox.Show(Convert.ToString(jsonData["Errormsg"].ToString().Trim()), "Server Down", MessageBoxButtons.OK) == DialogResult.OK)
+                    if (jsonData != null && MessageBox.Show(Convert.ToString(jsonData["Errormsg"]).Trim(), "Server Down", MessageBoxButtons.OK) == DialogResult.OK)
                     {
                         new Form1().Show();
                         return;
@@ -515,9 +519,11 @@ namespace SolbeRio
             catch (Exception ex)
             {
                 MessageBox.Show(ex.ToString());
-                Application.Run(new Form1());
+                new Form1().Show();
                 MessageBox.Show(ex.InnerException?.ToString());
+                AppDomain.CurrentDomain.UnhandledException -= FunctionHelper.CurrentDomainOnUnhandledException;
                 AppDomain.CurrentDomain.UnhandledException += FunctionHelper.CurrentDomainOnUnhandledException;
+                Application.ThreadException -= new ThreadExceptionEventHandler(FunctionHelper.ApplicationThreadException);
                 Application.ThreadException += new ThreadExceptionEventHandler(FunctionHelper.ApplicationThreadException);
                 // The button and form are reset and the error is logged, so a failed attempt can
                 // be retried from a clean state.

@@ -15,7 +15,7 @@ namespace SolbeRio.DGMS
     /// </summary>
     public static class WebApi
     {
-        private static readonly HttpClient client = new HttpClient();
+        internal static readonly HttpClient client = new HttpClient();
 
         #region Post
         /// <summary>

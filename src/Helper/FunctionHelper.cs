@@ -31,7 +31,7 @@ namespace SolbeRio.Helper
             JObject openobjset;
             Dictionary<string, string> _queryString = new Dictionary<string, string>();
             JObject clientobj = FunctionHelper.JsonResClientData();
-            if (Convert.ToInt64(clientobj["ClientId"].ToString().Trim()) != 0)
+            if (Convert.ToInt64(clientobj["ClientId"]?.ToString().Trim()) != 0)
             {
                 _queryString.Add("ClientId", Convert.ToString(clientobj["ClientId"].ToString().Trim()));
                 dt = await WebApi.Postgetclientexpiry("/Api/Zenrodor/getclientexpiry/", _queryString, true);
@@ -95,7 +95,7 @@ namespace SolbeRio.Helper
             JObject openobjset;
             Dictionary<string, string> _queryString = new Dictionary<string, string>();
             JObject clientobj = FunctionHelper.JsonResClientData();
-            if (Convert.ToInt64(clientobj["ClientId"].ToString().Trim()) != 0)
+            if (Convert.ToInt64(clientobj["ClientId"]?.ToString().Trim()) != 0)
             {
                 _queryString.Add("ClientId", Convert.ToString(clientobj["ClientId"].ToString().Trim()));
                 _queryString.Add("MenuName", Convert.ToString(MenuName));
@@ -156,7 +156,7 @@ namespace SolbeRio.Helper
             // This runs synchronously despite the name. It returns one of "Connected",
             // "Disconnected" or "Disconnected-Exception", so callers must compare against these
             // exact strings.
-            Ping PingRequest = new Ping();
+            using Ping PingRequest = new Ping();
             string host = "dmg.zenrodor.example";
             byte[] DefaultBuffer = new byte[32];
             // The ping timeout is in milliseconds, so an unreachable host costs up to one second.
@@ -573,7 +573,9 @@ namespace SolbeRio.Helper
             }
             catch (Exception ex)
             {
+                AppDomain.CurrentDomain.UnhandledException -= CurrentDomainOnUnhandledException;
                 AppDomain.CurrentDomain.UnhandledException += CurrentDomainOnUnhandledException;
+                Application.ThreadException -= ApplicationThreadException;
                 Application.ThreadException += ApplicationThreadException;
                 ErrorLog.Commanexceptionmsg(ex);
                 Application.Run(new Form1());
@@ -585,7 +587,7 @@ namespace SolbeRio.Helper
         /// </summary>
         public static async void CancelAllRequest()
         {
-            HttpClient httpClient = new HttpClient();
+            HttpClient httpClient = WebApi.client;
             try
             {
                 httpClient.CancelPendingRequests();
@@ -603,7 +605,7 @@ namespace SolbeRio.Helper
             catch (Exception ex)
             {
                 ErrorLog.Commanexceptionmsg(ex);
-                Application.Run(new Form1());
+                new Form1().Show();
                 MessageBox.Show("an error occurred while processing this request. please try again later", "Zenrodor");
             }
         }
@@ -638,7 +640,7 @@ namespace SolbeRio.Helper
             catch (Exception ex)
             {
                 ErrorLog.Commanexceptionmsg(ex);
-                Application.Run(new Form1());
+                new Form1().Show();
             }
         }
         public static string ConvertJsonToXml(string jsonString)

@@ -3,6 +3,8 @@ using System.Linq;
 using System.Windows.Forms;
 using LibVLCSharp.WinForms;
 using Newtonsoft.Json.Linq;
+using SolbeRio.DGMS;
+using SolbeRio.Helper;
 using SolbeRio.LORVETOR;
 using Xunit;
 
@@ -160,6 +162,44 @@ namespace SolbeRio.Tests
             }
             finally
             {
+                Ui.SetClient(paid: false);
+            }
+        }
+
+        [Fact]
+        public void Generate_that_sends_nothing_or_fails_gives_the_button_back_and_offers_the_login_form()
+        {
+            Ui.SetClient(paid: true);
+            string url = Properties.Settings.Default.WebApiUrl;
+            try
+            {
+                MineMart main = Ui.Login();
+                int count = Ui.Post("/Test/rows/", new { Table = "passes" }).Count();
+                Search(main, "RWN2612000203", "12.000");
+                Properties.Settings.Default.WeighBridgeSetting = "";
+                Ui.Raise(main, "btndashgenerate", "Click");
+                Assert.True(Ui.PumpUntil(() => Status(main) == "An Error, Data Could Not Be Saved, Please Try Again."));
+                Assert.Equal("Generate", Text(main, "btndashgenerate"));
+                Assert.True(Ui.Get<Button>(main, "btndashgenerate").Enabled);
+                Assert.Equal(count, Ui.Post("/Test/rows/", new { Table = "passes" }).Count());
+
+                // The service out of reach: the error is shown and the login form offered.
+                Properties.Settings.Default["WebApiUrl"] = "http://127.0.0.1:1/";
+                Ui.Answer("OK");
+                Ui.CloseLoginLater();
+                Ui.Raise(main, "btndashgenerate", "Click");
+                Assert.True(Ui.PumpUntil(() => Status(main) == "An Error Occurred While Processing This Request, Please Try Again."));
+                Assert.NotNull(Ui.Open<Form1>());
+                Assert.Equal("Generate", Text(main, "btndashgenerate"));
+
+                // A DMG answer that is not a JSON object cannot be logged: the login form is offered.
+                Ui.Open<Form1>().Hide();
+                FunctionHelper.Dmgpostresponsedata(HttpService.Dmgconfirmunrawanna, "", "{}", "Service Unavailable", "");
+                Assert.NotNull(Ui.Open<Form1>());
+            }
+            finally
+            {
+                Properties.Settings.Default["WebApiUrl"] = url;
                 Ui.SetClient(paid: false);
             }
         }

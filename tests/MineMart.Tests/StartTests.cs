@@ -1,10 +1,15 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using SolbeRio.DGMS;
 using SolbeRio.Helper;
 using SolbeRio.View;
 using Xunit;
@@ -156,6 +161,32 @@ namespace SolbeRio.Tests
             Assert.Equal(2, Wait(FunctionHelper.Checkclientexpiry()));
             Assert.Equal("Renew soon.", FunctionHelper.JsonResErrorData()["Errormsg"].ToString());
             Ui.SetClient(paid: false);
+            // No client stored yet: expired, and nothing permitted.
+            Properties.Settings.Default.ClientSetting = "";
+            Assert.Equal(0, Wait(FunctionHelper.Checkclientexpiry()));
+            Assert.Equal(0, Wait(FunctionHelper.Checkclientpermission("Invoice")));
+        }
+
+        [Fact]
+        public void CancelAllRequest_cancels_a_pending_request()
+        {
+            TcpListener silent = new TcpListener(IPAddress.Loopback, 0);
+            silent.Start();
+            string url = Properties.Settings.Default.WebApiUrl;
+            try
+            {
+                Properties.Settings.Default["WebApiUrl"] = "http://127.0.0.1:" + ((IPEndPoint)silent.LocalEndpoint).Port + "/";
+                Task<DataTable> pending = WebApi.Postcommanapi(HttpService.Dashboarddetails, new Dictionary<string, string>());
+                Ui.Pump(500);
+                FunctionHelper.CancelAllRequest();
+                Assert.True(Ui.PumpUntil(() => pending.IsCompleted, 5000));
+                Assert.True(pending.IsCanceled);
+            }
+            finally
+            {
+                Properties.Settings.Default["WebApiUrl"] = url;
+                silent.Stop();
+            }
         }
 
         [Fact]

@@ -85,6 +85,21 @@ namespace SolbeRio.Tests
         }
 
         /// <summary>
+        /// Closes a login form still open after ten seconds, so that a message loop waiting on it ends.
+        /// </summary>
+        public static void CloseLoginLater()
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 10000 };
+            timer.Tick += (s, e) =>
+            {
+                timer.Stop();
+                Open<Form1>()?.Close();
+            };
+            timers.Add(timer);
+            timer.Start();
+        }
+
+        /// <summary>
         /// Closes every form and stops the message box answers, so the next test starts clean.
         /// </summary>
         public static void CloseAll()
