@@ -12,6 +12,9 @@ server=$!
 trap 'kill $server' EXIT
 for i in $(seq 60); do (exec 3<>/dev/tcp/127.0.0.1/5080) 2>/dev/null && break; sleep 1; done
 packages=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
+# The runner is copied beside the tests and runs them in its own domain: the code finds
+# Resource\ in the base directory, and unloading a test domain can hang Mono.
+bin=tests/MineMart.Tests/bin/Debug/net48
+cp "$packages"/xunit.runner.console/2.9.3/tools/net48/xunit.* $bin/
 MONO_IOMAP=all timeout 1800 xvfb-run -a -s "-screen 0 1280x800x24" \
-  mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
-  tests/MineMart.Tests/bin/Debug/net48/MineMart.Tests.dll -parallel none -noshadow
+  mono $bin/xunit.console.exe $bin/MineMart.Tests.dll -parallel none -noshadow -noappdomain
