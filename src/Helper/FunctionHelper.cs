@@ -31,7 +31,7 @@ namespace SolbeRio.Helper
             JObject openobjset;
             Dictionary<string, string> _queryString = new Dictionary<string, string>();
             JObject clientobj = FunctionHelper.JsonResClientData();
-            if (Convert.ToInt64(clientobj["ClientId"]?.ToString().Trim()) != 0)
+            if (Convert.ToInt64(clientobj["ClientId"].ToString().Trim()) != 0)
             {
                 _queryString.Add("ClientId", Convert.ToString(clientobj["ClientId"].ToString().Trim()));
                 dt = await WebApi.Postgetclientexpiry("/Api/Zenrodor/getclientexpiry/", _queryString, true);
@@ -95,7 +95,7 @@ namespace SolbeRio.Helper
             JObject openobjset;
             Dictionary<string, string> _queryString = new Dictionary<string, string>();
             JObject clientobj = FunctionHelper.JsonResClientData();
-            if (Convert.ToInt64(clientobj["ClientId"]?.ToString().Trim()) != 0)
+            if (Convert.ToInt64(clientobj["ClientId"].ToString().Trim()) != 0)
             {
                 _queryString.Add("ClientId", Convert.ToString(clientobj["ClientId"].ToString().Trim()));
                 _queryString.Add("MenuName", Convert.ToString(MenuName));

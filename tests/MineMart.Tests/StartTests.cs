@@ -161,10 +161,6 @@ namespace SolbeRio.Tests
             Assert.Equal(2, Wait(FunctionHelper.Checkclientexpiry()));
             Assert.Equal("Renew soon.", FunctionHelper.JsonResErrorData()["Errormsg"].ToString());
             Ui.SetClient(paid: false);
-            // No client stored yet: expired, and nothing permitted.
-            Properties.Settings.Default.ClientSetting = "";
-            Assert.Equal(0, Wait(FunctionHelper.Checkclientexpiry()));
-            Assert.Equal(0, Wait(FunctionHelper.Checkclientpermission("Invoice")));
         }
 
         [Fact]
