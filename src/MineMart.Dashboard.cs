@@ -49,12 +49,7 @@ namespace SolbeRio
                     txtdashdrivername.Text = row["DriverName"].ToString();
                     txtdashdrivermobile.Text = row["DriverMobileNo"].ToString();
                     txtdashapproxtime.Text = row["Approxtime"].ToString();
-                    double tare = Convert.ToDouble(row["TareWeight"].ToString() == "" ? "0" : row["TareWeight"].ToString());
-                    double gross = Convert.ToDouble(richTextBox1.Text.Trim() == "" ? "0" : richTextBox1.Text.Trim());
-                    txtdashtareweight.Text = string.Format("{0:0.000}", tare);
-                    txtdashgrossweight.Text = string.Format("{0:0.000}", gross);
-                    txtdashnetweight.Text = string.Format("{0:0.000}", gross - tare);
-                    rtxtchdashcapacity.Text = string.Format("{0:0.000}", Convert.ToDouble(row["Capacity"].ToString()));
+                    Showpassweights(row, txtdashtareweight, txtdashgrossweight, txtdashnetweight, rtxtchdashcapacity);
                     picdashoverload.Visible = false;
                     lbldasherrormsg.Text = string.Empty;
                     btndashgenerate.Text = "Generate";
@@ -71,6 +66,19 @@ namespace SolbeRio
                 ErrorLog.Saveerrorlogexception(ex, "Error Log", SolbeRio.Properties.Settings.Default.UserSSOID, WebAPIModelResponse.ManageErrorLog);
                 Showstatus("An Error Occurred While Processing This Request, Please Try Again.");
             }
+        }
+
+        /// <summary>
+        /// The found pass's tare and capacity, the gross weight from the weighbridge display, and the net.
+        /// </summary>
+        private void Showpassweights(DataRow row, TextBox tareweight, TextBox grossweight, TextBox netweight, RichTextBox capacity)
+        {
+            double tare = Convert.ToDouble(row["TareWeight"].ToString() == "" ? "0" : row["TareWeight"].ToString());
+            double gross = Convert.ToDouble(richTextBox1.Text.Trim() == "" ? "0" : richTextBox1.Text.Trim());
+            tareweight.Text = string.Format("{0:0.000}", tare);
+            grossweight.Text = string.Format("{0:0.000}", gross);
+            netweight.Text = string.Format("{0:0.000}", gross - tare);
+            capacity.Text = string.Format("{0:0.000}", Convert.ToDouble(row["Capacity"].ToString()));
         }
 
         /// <summary>

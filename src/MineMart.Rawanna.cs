@@ -41,13 +41,7 @@ namespace SolbeRio
         /// </summary>
         private void Bindleases()
         {
-            Dictionary<string, string> _queryString = new Dictionary<string, string>();
-            _queryString.Add("ClientId", FunctionHelper.JsonResDatavalue("ClientId", "C"));
-            DataTable dt = FunctionHelper.bindEmptycombobox(cmbmlno);
-            foreach (DataRow row in WebApi.Postcommanapi(HttpService.Leasedetails, _queryString).Result.Rows)
-            {
-                dt.Rows.Add(row["LeaseId"], row["MLNo"]);
-            }
+            Bindselectlist(cmbmlno, Getclientrows(HttpService.Leasedetails, new Dictionary<string, string>()), "MLNo", "LeaseId");
         }
 
         /// <summary>
@@ -350,12 +344,7 @@ namespace SolbeRio
                     txtundrivername.Text = row["DriverName"].ToString();
                     txtdrivemobile.Text = row["DriverMobileNo"].ToString();
                     txtunapproxtime.Text = row["Approxtime"].ToString();
-                    double tare = Convert.ToDouble(row["TareWeight"].ToString() == "" ? "0" : row["TareWeight"].ToString());
-                    double gross = Convert.ToDouble(richTextBox1.Text.Trim() == "" ? "0" : richTextBox1.Text.Trim());
-                    txtuntareweight.Text = string.Format("{0:0.000}", tare);
-                    txtunconfirmgross.Text = string.Format("{0:0.000}", gross);
-                    txtunnetweight.Text = string.Format("{0:0.000}", gross - tare);
-                    rtxtunrawanna.Text = string.Format("{0:0.000}", Convert.ToDouble(row["Capacity"].ToString()));
+                    Showpassweights(row, txtuntareweight, txtunconfirmgross, txtunnetweight, rtxtunrawanna);
                     btnunconfirmrawanna.Enabled = true;
                 }
                 else

@@ -25,10 +25,10 @@ namespace SolbeRio
         {
             try
             {
-                Bindtplist(CTcmbdealername, Gettransitpassrows(HttpService.Dealerdtl, new Dictionary<string, string>()), "DealerName", "DealerId");
+                Bindselectlist(CTcmbdealername, Getclientrows(HttpService.Dealerdtl, new Dictionary<string, string>()), "DealerName", "DealerId");
                 FunctionHelper.bindEmptycombobox(CTcmblocation);
-                dttpconsignee = Gettransitpassrows(HttpService.Tpconsignee, new Dictionary<string, string>());
-                Bindtplist(CTcmbconsigneename, dttpconsignee.DefaultView.ToTable(true, "Name"), "Name", null);
+                dttpconsignee = Getclientrows(HttpService.Tpconsignee, new Dictionary<string, string>());
+                Bindselectlist(CTcmbconsigneename, dttpconsignee.DefaultView.ToTable(true, "Name"), "Name", null);
                 CTtxtconsigneegst.Text = string.Empty;
                 CTcmbconsigneeaddress.DataSource = null;
             }
@@ -41,7 +41,7 @@ namespace SolbeRio
         /// <summary>
         /// Posts the client's id with the values to the web service and returns the answer's rows.
         /// </summary>
-        private static DataTable Gettransitpassrows(string path, Dictionary<string, string> _queryString)
+        private static DataTable Getclientrows(string path, Dictionary<string, string> _queryString)
         {
             _queryString.Add("ClientId", FunctionHelper.JsonResDatavalue("ClientId", "C"));
             return WebApi.Postcommanapi(path, _queryString).Result;
@@ -51,7 +51,7 @@ namespace SolbeRio
         /// Lists "Select" and then the column's values; each Id is the idcolumn's value, or the
         /// position when there is none.
         /// </summary>
-        private static void Bindtplist(ComboBox combo, DataTable rows, string column, string idcolumn)
+        private static void Bindselectlist(ComboBox combo, DataTable rows, string column, string idcolumn)
         {
             DataTable dt = FunctionHelper.bindEmptycombobox(combo);
             foreach (DataRow row in rows.Rows)
@@ -64,7 +64,7 @@ namespace SolbeRio
         {
             try
             {
-                Bindtplist(CTcmblocation, Gettransitpassrows(HttpService.Dealerlocation, new Dictionary<string, string> { { "DealerId", Convert.ToString(CTcmbdealername.SelectedValue) } }), "Location", null);
+                Bindselectlist(CTcmblocation, Getclientrows(HttpService.Dealerlocation, new Dictionary<string, string> { { "DealerId", Convert.ToString(CTcmbdealername.SelectedValue) } }), "Location", null);
             }
             catch (Exception ex)
             {
@@ -86,7 +86,7 @@ namespace SolbeRio
             {
                 CTtxtmineralstockbalace.DataBindings.Clear();
                 CTtxtmineralstockbalace.Text = "0.00";
-                DataTable minerals = CTcmblocation.SelectedIndex > 0 ? Gettransitpassrows(HttpService.Dealerstock, new Dictionary<string, string> { { "DealerId", Convert.ToString(CTcmbdealername.SelectedValue) }, { "Location", CTcmblocation.Text } }) : new DataTable();
+                DataTable minerals = CTcmblocation.SelectedIndex > 0 ? Getclientrows(HttpService.Dealerstock, new Dictionary<string, string> { { "DealerId", Convert.ToString(CTcmbdealername.SelectedValue) }, { "Location", CTcmblocation.Text } }) : new DataTable();
                 if (minerals.Rows.Count == 0)
                 {
                     FunctionHelper.bindEmptycombobox(CTcmbmineral);
@@ -339,12 +339,7 @@ namespace SolbeRio
                 {
                     field.Key.Text = row[field.Value].ToString();
                 }
-                double tare = Convert.ToDouble(row["TareWeight"].ToString() == "" ? "0" : row["TareWeight"].ToString());
-                double gross = Convert.ToDouble(richTextBox1.Text.Trim() == "" ? "0" : richTextBox1.Text.Trim());
-                UCTtxttareweight.Text = string.Format("{0:0.000}", tare);
-                UCTtxtgrossweight.Text = string.Format("{0:0.000}", gross);
-                UCTtxtnetweight.Text = string.Format("{0:0.000}", gross - tare);
-                rtxtuntransitpass.Text = string.Format("{0:0.000}", Convert.ToDouble(row["Capacity"].ToString()));
+                Showpassweights(row, UCTtxttareweight, UCTtxtgrossweight, UCTtxtnetweight, rtxtuntransitpass);
             }
             catch (Exception ex)
             {
