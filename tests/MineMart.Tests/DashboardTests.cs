@@ -7,6 +7,7 @@ using SolbeRio.DGMS;
 using SolbeRio.Helper;
 using SolbeRio.LORVETOR;
 using Xunit;
+using static SolbeRio.Tests.Ui;
 
 namespace SolbeRio.Tests
 {
@@ -16,8 +17,6 @@ namespace SolbeRio.Tests
     public class DashboardTests : IDisposable
     {
         public void Dispose() => Ui.CloseAll();
-
-        private static string Text(MineMart main, string control) => Ui.Get<Control>(main, control).Text;
 
         private static void Search(MineMart main, string search, string weight)
         {
@@ -29,8 +28,6 @@ namespace SolbeRio.Tests
 
         private static JObject DmgPass(string number) =>
             (JObject)Ui.Post("/Test/rows/", new { Table = "dmgpasses" }).First(p => (string)p["RawannaNo"] == number);
-
-        private static string Status(MineMart main) => Ui.Get<ToolStripStatusLabel>(main, "toolStripStatusLabel1").Text;
 
         [Fact]
         public void Search_fills_the_pass_with_gross_from_the_display_and_net_and_capacity()

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
 using SolbeRio.Helper;
 using Xunit;
+using static SolbeRio.Tests.Ui;
 
 namespace SolbeRio.Tests
 {
@@ -18,10 +19,6 @@ namespace SolbeRio.Tests
         public void Dispose() => Ui.CloseAll();
 
         private static JArray Invoices() => (JArray)Ui.Post("/Test/rows/", new { Table = "invoices" });
-
-        private static string Text(MineMart main, string control) => Ui.Get<Control>(main, control).Text;
-
-        private static string Status(MineMart main) => Ui.Get<ToolStripStatusLabel>(main, "toolStripStatusLabel1").Text;
 
         private static void Pick(MineMart main, string combo, string text)
         {

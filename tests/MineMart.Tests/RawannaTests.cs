@@ -6,6 +6,7 @@ using Newtonsoft.Json.Linq;
 using SolbeRio.LORVETOR;
 using SolbeRio.View;
 using Xunit;
+using static SolbeRio.Tests.Ui;
 
 namespace SolbeRio.Tests
 {
@@ -16,10 +17,6 @@ namespace SolbeRio.Tests
     public class RawannaTests : IDisposable
     {
         public void Dispose() => Ui.CloseAll();
-
-        private static string Text(MineMart main, string control) => Ui.Get<Control>(main, control).Text;
-
-        private static string Status(MineMart main) => Ui.Get<ToolStripStatusLabel>(main, "toolStripStatusLabel1").Text;
 
         private static JArray Rows(string table) => (JArray)Ui.Post("/Test/rows/", new { Table = table });
 

@@ -8,6 +8,7 @@ using LibVLCSharp.WinForms;
 using Newtonsoft.Json.Linq;
 using SolbeRio.Helper;
 using Xunit;
+using static SolbeRio.Tests.Ui;
 
 namespace SolbeRio.Tests
 {
@@ -17,8 +18,6 @@ namespace SolbeRio.Tests
     public class SettingTests : IDisposable
     {
         public void Dispose() => Ui.CloseAll();
-
-        private static string Status(MineMart main) => Ui.Get<ToolStripStatusLabel>(main, "toolStripStatusLabel1").Text;
 
         private static JObject Client() =>
             (JObject)Ui.Post("/Test/rows/", new { Table = "clients" }).First(r => (string)r["ClientId"] == "1");

@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using static SolbeRio.Tests.Ui;
 
 namespace SolbeRio.Tests
 {
@@ -12,10 +13,6 @@ namespace SolbeRio.Tests
     public class TransitPassTests : IDisposable
     {
         public void Dispose() => Ui.CloseAll();
-
-        private static string Text(MineMart main, string control) => Ui.Get<Control>(main, control).Text;
-
-        private static string Status(MineMart main) => Ui.Get<ToolStripStatusLabel>(main, "toolStripStatusLabel1").Text;
 
         private static JToken Last(string table, string key, string value) =>
             Ui.Post("/Test/rows/", new { Table = table }).Last(r => (string)r[key] == value);

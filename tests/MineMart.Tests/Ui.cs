@@ -24,6 +24,10 @@ namespace SolbeRio.Tests
         public static T Get<T>(object form, string name) =>
             (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
 
+        public static string Text(object form, string control) => Get<Control>(form, control).Text;
+
+        public static string Status(object form) => Get<ToolStripStatusLabel>(form, "toolStripStatusLabel1").Text;
+
         /// <summary>
         /// Raises the control's event through its protected On method, as a user's action does.
         /// </summary>
