@@ -154,9 +154,7 @@ namespace SolbeRio
         {
             try
             {
-                Dictionary<string, string> _queryString = new Dictionary<string, string>();
-                _queryString.Add("ClientId", FunctionHelper.JsonResDatavalue("ClientId", "C"));
-                DataTable dt = WebApi.Postcommanapi(HttpService.Dashboarddetails, _queryString).Result;
+                DataTable dt = Getclientrows(HttpService.Dashboarddetails, new Dictionary<string, string>());
                 if (dt != null && dt.Rows.Count > 0 && dt.Rows[0]["Records"].ToString() == "200")
                 {
                     lblcrawanncoun.Text = dt.Rows[0]["RawannaCount"].ToString();
@@ -168,7 +166,7 @@ namespace SolbeRio
                     lblweightslipcont.Text = dt.Rows[0]["WeighSlipCount"].ToString();
                     lblweightslipamount.Text = dt.Rows[0]["WeighSlipTon"].ToString();
                 }
-                datadashboardorder.DataSource = WebApi.Postcommanapi(HttpService.Dashboardorder, _queryString).Result;
+                datadashboardorder.DataSource = Getclientrows(HttpService.Dashboardorder, new Dictionary<string, string>());
                 if (datadashboardorder.Columns.Contains("Records"))
                 {
                     datadashboardorder.Columns["Records"].Visible = false;

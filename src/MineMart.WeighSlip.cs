@@ -19,24 +19,7 @@ namespace SolbeRio
         private void Bindweighslip()
         {
             txtwsdate.Value = DateTime.Today;
-            Dictionary<string, string> _queryString = new Dictionary<string, string>();
-            _queryString.Add("ClientId", FunctionHelper.JsonResDatavalue("ClientId", "C"));
-            DataTable dtproduct = WebApi.Postcommanapi(HttpService.Productlist, _queryString).Result;
-            if (dtproduct != null && dtproduct.Rows.Count > 0)
-            {
-                // "Select" with Id 0 heads the list, as FunctionHelper.bindEmptycombobox does.
-                DataRow dataRow = dtproduct.NewRow();
-                dataRow["Name"] = "Select";
-                dataRow["Id"] = "0";
-                dtproduct.Rows.InsertAt(dataRow, 0);
-                cmbmineralws.DataSource = dtproduct;
-                cmbmineralws.DisplayMember = "Name";
-                cmbmineralws.ValueMember = "Id";
-            }
-            else
-            {
-                FunctionHelper.bindEmptycombobox(cmbmineralws);
-            }
+            Bindselectlist(cmbmineralws, Getclientrows(HttpService.Productlist, new Dictionary<string, string>()) ?? new DataTable(), "Name", "Id");
             Bindweighsliplist();
         }
 
@@ -45,9 +28,7 @@ namespace SolbeRio
         /// </summary>
         private void Bindweighsliplist()
         {
-            Dictionary<string, string> _queryString = new Dictionary<string, string>();
-            _queryString.Add("ClientId", FunctionHelper.JsonResDatavalue("ClientId", "C"));
-            datagridweighslip.DataSource = WebApi.Postcommanapi(HttpService.Weighsliplist, _queryString).Result;
+            datagridweighslip.DataSource = Getclientrows(HttpService.Weighsliplist, new Dictionary<string, string>());
             if (datagridweighslip.Columns.Contains("Records"))
             {
                 datagridweighslip.Columns["Records"].Visible = false;

@@ -67,100 +67,72 @@ namespace SolbeRio.Tests
         public void Generate_confirms_the_pass_with_its_pictures_saves_it_and_counts_it()
         {
             Ui.SetClient(paid: true);
-            try
-            {
-                MineMart main = Ui.Login();
-                VideoView front = Ui.Get<VideoView>(main, "videoView1");
-                Assert.True(Ui.PumpUntil(() => front.MediaPlayer != null && front.MediaPlayer.IsPlaying));
-                Ui.Pump(1500);
-                int count = int.Parse(Text(main, "lblcrawanncoun"));
-                Search(main, "RWN2612000201", "30.250");
-                Ui.Raise(main, "btndashgenerate", "Click");
-                Assert.True(Ui.PumpUntil(() => Status(main).Contains("RWN2612000201")));
-                Assert.Equal("E-Rawanna/Transit Pass RWN2612000201 Generated Successfully.", Status(main));
+            MineMart main = Ui.Login();
+            VideoView front = Ui.Get<VideoView>(main, "videoView1");
+            Assert.True(Ui.PumpUntil(() => front.MediaPlayer != null && front.MediaPlayer.IsPlaying));
+            Ui.Pump(1500);
+            int count = int.Parse(Text(main, "lblcrawanncoun"));
+            Search(main, "RWN2612000201", "30.250");
+            Ui.Raise(main, "btndashgenerate", "Click");
+            Assert.True(Ui.PumpUntil(() => Status(main).Contains("RWN2612000201")));
+            Assert.Equal("E-Rawanna/Transit Pass RWN2612000201 Generated Successfully.", Status(main));
 
-                JObject pass = DmgPass("RWN2612000201");
-                Assert.Equal("Confirmed", (string)pass["Status"]);
-                Assert.Equal("30.250", (string)pass["Weight"]);
-                Assert.NotEqual("", (string)pass["FrontImage"]);
-                Assert.NotEqual("", (string)pass["RearImage"]);
-                Assert.NotEqual((string)pass["FrontImage"], (string)pass["RearImage"]);
-                JToken saved = Ui.Post("/Test/rows/", new { Table = "passes" }).Last();
-                Assert.Equal("RWN2612000201", (string)saved["PassNo"]);
-                Assert.Equal("20.750", (string)saved["TotalWeight"]);
-                Assert.NotEqual("", (string)saved["FirstCameraImageurl"]);
+            JObject pass = DmgPass("RWN2612000201");
+            Assert.Equal("Confirmed", (string)pass["Status"]);
+            Assert.Equal("30.250", (string)pass["Weight"]);
+            Assert.NotEqual("", (string)pass["FrontImage"]);
+            Assert.NotEqual("", (string)pass["RearImage"]);
+            Assert.NotEqual((string)pass["FrontImage"], (string)pass["RearImage"]);
+            JToken saved = Ui.Post("/Test/rows/", new { Table = "passes" }).Last();
+            Assert.Equal("RWN2612000201", (string)saved["PassNo"]);
+            Assert.Equal("20.750", (string)saved["TotalWeight"]);
+            Assert.NotEqual("", (string)saved["FirstCameraImageurl"]);
 
-                Assert.Equal(count + 1, int.Parse(Text(main, "lblcrawanncoun")));
-                DataGridView orders = Ui.Get<DataGridView>(main, "datadashboardorder");
-                Assert.Equal("RWN2612000201", orders.Rows[0].Cells["Pass Number"].Value);
-                Assert.Equal("", Text(main, "txtdashrawannano"));
-                Assert.Equal("Generate", Text(main, "btndashgenerate"));
-            }
-            finally
-            {
-                Ui.SetClient(paid: false);
-            }
+            Assert.Equal(count + 1, int.Parse(Text(main, "lblcrawanncoun")));
+            DataGridView orders = Ui.Get<DataGridView>(main, "datadashboardorder");
+            Assert.Equal("RWN2612000201", orders.Rows[0].Cells["Pass Number"].Value);
+            Assert.Equal("", Text(main, "txtdashrawannano"));
+            Assert.Equal("Generate", Text(main, "btndashgenerate"));
         }
 
         [Fact]
         public void Generate_over_capacity_sends_nothing_and_shows_the_overload_picture()
         {
             Ui.SetClient(paid: true);
-            try
-            {
-                MineMart main = Ui.Login();
-                Search(main, "RWN2612000202", "15.000");
-                Ui.Raise(main, "btndashgenerate", "Click");
-                Assert.True(Ui.PumpUntil(() => Ui.Get<PictureBox>(main, "picdashoverload").Visible));
-                Assert.Equal("Your vehicle GVW is more then capacity not allow Rawanna.Please Check", Text(main, "lbldasherrormsg"));
-                Assert.Equal("10.000", Text(main, "rtxtchdashcapacity"));
-                Assert.False(Ui.Get<Button>(main, "btndashgenerate").Enabled);
-                Assert.True(Ui.PumpUntil(() => Status(main) == ""));
-                Assert.Equal("Unconfirmed", (string)DmgPass("RWN2612000202")["Status"]);
-            }
-            finally
-            {
-                Ui.SetClient(paid: false);
-            }
+            MineMart main = Ui.Login();
+            Search(main, "RWN2612000202", "15.000");
+            Ui.Raise(main, "btndashgenerate", "Click");
+            Assert.True(Ui.PumpUntil(() => Ui.Get<PictureBox>(main, "picdashoverload").Visible));
+            Assert.Equal("Your vehicle GVW is more then capacity not allow Rawanna.Please Check", Text(main, "lbldasherrormsg"));
+            Assert.Equal("10.000", Text(main, "rtxtchdashcapacity"));
+            Assert.False(Ui.Get<Button>(main, "btndashgenerate").Enabled);
+            Assert.True(Ui.PumpUntil(() => Status(main) == ""));
+            Assert.Equal("Unconfirmed", (string)DmgPass("RWN2612000202")["Status"]);
         }
 
         [Fact]
         public void Generate_for_an_unknown_vehicle_warns_then_sends()
         {
             Ui.SetClient(paid: true);
-            try
-            {
-                MineMart main = Ui.Login();
-                Search(main, "RWN2612000203", "12.000");
-                Ui.Raise(main, "btndashgenerate", "Click");
-                Assert.True(Ui.PumpUntil(() => Status(main) == "Your vehicle GVW is not available..Please Add for avoid overloading"));
-                Assert.True(Ui.PumpUntil(() => Status(main).Contains("Generated Successfully.")));
-                Assert.Equal("Confirmed", (string)DmgPass("RWN2612000203")["Status"]);
-            }
-            finally
-            {
-                Ui.SetClient(paid: false);
-            }
+            MineMart main = Ui.Login();
+            Search(main, "RWN2612000203", "12.000");
+            Ui.Raise(main, "btndashgenerate", "Click");
+            Assert.True(Ui.PumpUntil(() => Status(main) == "Your vehicle GVW is not available..Please Add for avoid overloading"));
+            Assert.True(Ui.PumpUntil(() => Status(main).Contains("Generated Successfully.")));
+            Assert.Equal("Confirmed", (string)DmgPass("RWN2612000203")["Status"]);
         }
 
         [Fact]
         public void Generate_shows_the_DMG_refusal_of_a_confirmed_pass()
         {
             Ui.SetClient(paid: true);
-            try
-            {
-                MineMart main = Ui.Login();
-                int count = Ui.Post("/Test/rows/", new { Table = "passes" }).Count();
-                Search(main, "RWN2612000101", "20.000");
-                Ui.Raise(main, "btndashgenerate", "Click");
-                Assert.True(Ui.PumpUntil(() => Text(main, "lbldasherrormsg").Contains("already confirmed")));
-                Assert.Equal(count, Ui.Post("/Test/rows/", new { Table = "passes" }).Count());
-                Assert.Equal("Generate", Text(main, "btndashgenerate"));
-            }
-            finally
-            {
-                Ui.SetClient(paid: false);
-            }
+            MineMart main = Ui.Login();
+            int count = Ui.Post("/Test/rows/", new { Table = "passes" }).Count();
+            Search(main, "RWN2612000101", "20.000");
+            Ui.Raise(main, "btndashgenerate", "Click");
+            Assert.True(Ui.PumpUntil(() => Text(main, "lbldasherrormsg").Contains("already confirmed")));
+            Assert.Equal(count, Ui.Post("/Test/rows/", new { Table = "passes" }).Count());
+            Assert.Equal("Generate", Text(main, "btndashgenerate"));
         }
 
         [Fact]
@@ -197,7 +169,6 @@ namespace SolbeRio.Tests
             finally
             {
                 Properties.Settings.Default["WebApiUrl"] = url;
-                Ui.SetClient(paid: false);
             }
         }
 

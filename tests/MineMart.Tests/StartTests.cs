@@ -135,18 +135,11 @@ namespace SolbeRio.Tests
         public void Generate_shows_the_server_message_and_goes_back_to_login()
         {
             Ui.SetClient(paid: false, message: "Server is under maintenance.");
-            try
-            {
-                MineMart main = Ui.Login();
-                var asked = Ui.Answer("OK");
-                Ui.Raise(main, "btndashgenerate", "Click");
-                Assert.True(Ui.PumpUntil(() => Ui.Open<Form1>() != null));
-                Assert.Equal("Server is under maintenance.", asked.Single());
-            }
-            finally
-            {
-                Ui.SetClient(paid: false);
-            }
+            MineMart main = Ui.Login();
+            var asked = Ui.Answer("OK");
+            Ui.Raise(main, "btndashgenerate", "Click");
+            Assert.True(Ui.PumpUntil(() => Ui.Open<Form1>() != null));
+            Assert.Equal("Server is under maintenance.", asked.Single());
         }
 
         [Fact]
@@ -160,7 +153,6 @@ namespace SolbeRio.Tests
             Ui.SetClient(paid: true, message: "Renew soon.");
             Assert.Equal(2, Wait(FunctionHelper.Checkclientexpiry()));
             Assert.Equal("Renew soon.", FunctionHelper.JsonResErrorData()["Errormsg"].ToString());
-            Ui.SetClient(paid: false);
         }
 
         [Fact]
@@ -195,7 +187,6 @@ namespace SolbeRio.Tests
             Ui.SetClient(paid: false, menus: "Confirm Rawanna,Unconfirm Rawanna,Transit Pass,Unconfirm Transit Pass,Weigh Slip,Invoice,Report_Rawanna,Report_Transit Pass,Report_Weigh Slip,Report_Invoice");
             Assert.Equal(1, Wait(FunctionHelper.Checkclientpermission("Invoice")));
             Assert.Equal("False", FunctionHelper.GetCheckIsactive(1, "Dashboard"));
-            Ui.SetClient(paid: false);
         }
     }
 }

@@ -104,10 +104,12 @@ namespace SolbeRio.Tests
         }
 
         /// <summary>
-        /// Closes every form and stops the message box answers, so the next test starts clean.
+        /// Closes every form, stops the message box answers and sets the client back to unpaid,
+        /// so the next test starts clean.
         /// </summary>
         public static void CloseAll()
         {
+            SetClient(paid: false);
             timers.ForEach(t => t.Dispose());
             timers.Clear();
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
